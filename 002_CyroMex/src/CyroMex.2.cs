@@ -1,0 +1,168 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+using System.Collections;
+namespace CyroMex
+{
+    #pragma warning disable 1591 // Ignore missing XML comment warnings
+    [Guid("B5934220-26A2-4D85-ABE4-A0F5BD0D3EAE")]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class DrawingsClass : IDrawings
+    {
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Drawing Item([In] int Index);
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+
+    [Guid("A6185F83-45D5-11D2-9868-00104B4AF281")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class ElementClass : IElement
+    {
+        [DispId(22)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Element GetNext();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(23)]
+        public virtual extern bool Fillet([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Radius);
+        [DispId(24)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern bool Chamfer([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Dist1, [In] double Dist2);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(25)]
+        public virtual extern double AngleToElement([In, MarshalAs(UnmanagedType.Interface)] Element Element2);
+        [DispId(26)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int Intersect([In, MarshalAs(UnmanagedType.Interface)] Element Element2, out double X1, out double Y1, out double X2, out double Y2);
+        [DispId(27)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern int IntersectInfinite([In, MarshalAs(UnmanagedType.Interface)] Element Element2, out double X1, out double Y1, out double X2, out double Y2);
+        [DispId(28)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void PointAtFractL([In] double Fraction, out double X, out double Y, out double Z);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(29)]
+        public virtual extern void PointAtFractG([In] double Fraction, out double X, out double Y, out double Z);
+        [DispId(30)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Element GetPrevious();
+        [DispId(31)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] 
+        public virtual extern bool IsSame([In, MarshalAs(UnmanagedType.Interface)] Element Element2);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x3f8)]
+        public virtual extern int GetAttributeCount();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x3f9)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetAttributeName([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x3fc)]
+        public virtual extern void DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
+        [DispId(0x3ff)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Element BreakAtPoint([In] double X, [In] double Y);
+        [DispId(0x400)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Redraw([In] AcamDrawType Type);
+        [DispId(0x401)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetStartToolVector([In] float X, [In] float Y, [In] float Z);
+        [DispId(0x402)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetEndToolVector([In] float X, [In] float Y, [In] float Z);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x403)]
+        public virtual extern bool FilletBubble([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Radius);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x40b)]
+        public virtual extern void GetDirection([In] double XP, [In] double YP, out double XDir, out double YDir, out double ZDir);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x40c)]
+        [TypeLibFunc((short)0x40)]
+        public virtual extern void SetStartPoint([In] double X, [In] double Y, [In] double Z);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x40d)]
+        [TypeLibFunc((short)0x40)]
+        public virtual extern void SetEndPoint([In] double X, [In] double Y, [In] double Z);
+        [DispId(0x40f)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Path Delete();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x412)]
+        public virtual extern bool TestCoincident([In, MarshalAs(UnmanagedType.Interface)] Path Path);
+        [DispId(0x414)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetExtentXYG(out double MinX, out double MinY, out double MaxX, out double MaxY);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x417)]
+        public virtual extern bool ReverseFillet([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Radius);
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    [DefaultMember("Item")]
+    [Guid("9F4323F1-A87B-11D2-9917-00104B4AF281")]
+    [ComImport()]
+    public class ElementsClass : IElements
+    {
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Element Item([In] int Index);
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc((short)1)]
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    [Guid("1BCB8441-CF13-11D2-B4BA-00C0DF227F4A")]
+    public class FastGeometryClass : IFastGeometry
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void KnownArc([In] double Radius, [In] bool CW, [In, MarshalAs(UnmanagedType.Struct), Optional] object XCenter, [In, MarshalAs(UnmanagedType.Struct), Optional] object YCenter, [In, MarshalAs(UnmanagedType.Struct), Optional] object DirIn, [In, MarshalAs(UnmanagedType.Struct), Optional] object DirOut);
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void LineToLineBlend([In] double Radius, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(3)]
+        public virtual extern void LineToLineChamfer([In] double Dist1, [In] double Dist2, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(4)]
+        public virtual extern void ArcToArc([In] double Radius, [In] bool CW, [In] bool Over180);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(5)]
+        public virtual extern void LineToArc([In] double Radius, [In] bool CW, [In] bool Over180, [In] double LineDirection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XPointOnLine, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YPointOnLine);
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void ArcToLine([In] double Radius, [In] bool CW, [In] bool Over180, [In] double LineDirection);
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Point([In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern Path CloseAndFinish();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(9)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Path Finish([In, Optional, MarshalAs(UnmanagedType.Struct)] object EndDirection);
+    }
+    #pragma warning restore 1591
+}

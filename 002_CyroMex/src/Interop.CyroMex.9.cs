@@ -1,0 +1,247 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace CyroMex
+{
+    // Imported from CyroMex.IMillTool
+    [ComImport, Guid("CBA3E9D4-4A22-11D2-9874-00104B4AF281"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IMillTool
+    {
+        [DispId(17)]
+        void Select();
+
+        [DispId(18)]
+        void SetGeometry([In, MarshalAs(UnmanagedType.Interface)] Path Path);
+
+        [DispId(19)]
+        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [DispId(20)]
+        bool UserConfirm();
+
+        [DispId(21)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GetGeometry();
+
+        [DispId(26)]
+        bool IsSame([In, MarshalAs(UnmanagedType.Interface)] MillTool Tool2);
+
+        [DispId(27)]
+        void SetGeometryLineCircle([In, MarshalAs(UnmanagedType.Interface)] Path Geometry, [In, MarshalAs(UnmanagedType.Interface)] Path Line, 
+            [In, MarshalAs(UnmanagedType.Interface)] Path Circle);
+
+        [DispId(30)]
+        void SetHolderGeometry([In, MarshalAs(UnmanagedType.Interface)] Paths Paths);
+
+        [DispId(31)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Paths GetHolderGeometry();
+
+        [DispId(32)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GetProfile();
+
+        [DispId(33)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Paths GetHolderProfile();
+
+        [DispId(34), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        void SetTurningToolGeometry([In, MarshalAs(UnmanagedType.Interface)] Paths Paths);
+
+        [DispId(35), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Paths GetTurningToolGeometry();
+
+        [DispId(36)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
+
+        [DispId(36)]
+        void set_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Index, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [DispId(38), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        void SetTurnProgrammingPoint([In] short i);
+
+        [DispId(39)]
+        int GetAttributeCount();
+
+        [DispId(40)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAttributeName([In] int Index);
+
+        [DispId(43), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        void SetCurrentTool();
+
+        [DispId(44)]
+        void DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
+
+        [DispId(45), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        void DefineTurnProgrammingPoint([In] short i, [In] float PositionX, [In] float PositionY, [In] float RakeAngle, [In] int TNV, 
+            [In] int OffsetNumber, [In] float TipRadius);
+
+        [DispId(63)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Paths GetDiskGuardGeometry();
+
+        [DispId(64)]
+        void SetDiskGuardGeometry([In, MarshalAs(UnmanagedType.Interface)] Paths Paths);
+
+        [DispId(77), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        void SelectInLatheTurret([In] AcamLatheTurret Turret, [In] AcamLatheStation Station);
+
+        [DispId(80)]
+        void SavePreviewImage([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool IncludeHolder, [In] AcamPreviewImageType ImageType, 
+            [In] int Width, [In] int Height, [In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColour, [In] int Quality);
+
+        [DispId(81)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        APTTool GetAPTTool();
+
+        [DispId(82)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Paths GetHolderProfileEx([In] int Flags);
+
+        [DispId(83)]
+        bool ShowDialogBox();
+
+        [DispId(84)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Drawing GetSolidGeometry();
+
+        [DispId(92)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GetOriginalTurningToolGeometry();
+
+        [DispId(96)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Drawing GetHolderSolidGeometry();
+
+        [DispId(97)]
+        void GetToolTipToGaugeShift(out double X, out double Y, out double Z);
+
+        [DispId(99)]
+        void SetSolidGeometry([In, MarshalAs(UnmanagedType.Interface)] Drawing Drawing);
+
+        [DispId(100)]
+        void SetHolderFromLibrary([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [DispId(101)]
+        void SetHolderSolidGeometry([In, MarshalAs(UnmanagedType.Interface)] Drawing Drawing);
+
+        [DispId(102)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GenerateSolidHolderSpunOutline([In] double Tolerance);
+
+        [DispId(103)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GenerateSolidHolderSpunOutlineWithScaleFactor([In] double ScaleFactor);
+
+        [DispId(104)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GenerateSolidHolderSpunOutlineUsingSectionMethod([In] double ScaleFactor, [In] int NumberOfSections);
+
+        [DispId(105)]
+        void SaveAsSTL([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] double Tolerance, [In] AcamSaveToolAsSTLFlags Flags);
+
+        [DispId(106)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Drawing GetDiskGuardSolidGeometry();
+
+        [DispId(107)]
+        void SetDiskGuardSolidGeometry([In, MarshalAs(UnmanagedType.Interface)] Drawing Drawing);
+
+        [DispId(108)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SaveAdvancedHolderGeoToSTLs([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] double Tolerance, 
+            [In] int Flags, [In] double ShiftX, [In] double ShiftY, [In] double ShiftZ);
+
+        [DispId(109)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Path GetSimulationProfile();
+    }
+
+    // Imported from CyroMex.IMultiDrillUnit
+    [ComImport, Guid("5801DE41-4550-4C9A-919F-EBEB20A58D4F"), TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IMultiDrillUnit
+    {
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Drawing GetSolidGeometry();
+
+        [DispId(4)]
+        void CalcSimulationShift([In, MarshalAs(UnmanagedType.Interface)] MillTool Tool, [In] double X, [In] double Y, [In] double Z, 
+            out double XShift, out double YShift, out double ZShift);
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MDUToolLocationPoint GetToolLocationPoint([In, MarshalAs(UnmanagedType.BStr)] string Id);
+    }
+
+    // Imported from CyroMex.IOperation
+    [ComImport, Guid("31C27FD0-AA56-11D2-991A-00104B4AF281"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IOperation
+    {
+        [DispId(6)]
+        void Delete();
+
+        [DispId(7)]
+        void OrderToolPaths([In, MarshalAs(UnmanagedType.Interface)] Path FirstPath);
+    }
+
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    [Guid("31C27FD6-AA56-11D2-991A-00104B4AF281")]
+    public interface IOperations : IEnumerable
+    {
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Operation Item([In] int Index);
+
+        [DispId(2)]
+        void Renumber([In] int OperationNumber, [In] int NewNumber, [In] AcamOpRenumberAction Action);
+
+        [DispId(3)]
+        void OrderAll();
+
+        [DispId(4)]
+        void StartResequence();
+
+        [DispId(5)]
+        void FinishResequence();
+    }
+
+    // Imported from CyroMex.IParametricSketch
+    [ComImport, Guid("DAD31063-D837-4E00-BFE0-0F58E0028F42"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IParametricSketch
+    {
+        [DispId(2)]
+        int GetVariableCount();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetVariableName([In] int Index);
+        [DispId(4)]
+        int GetLayerCount();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLayerName([In] int Index);
+    }
+
+    // Imported from CyroMex.IPartFacets
+    [ComImport, Guid("6AD450F4-68BC-4157-A65A-6D3B5BDFDDAD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
+    public interface IPartFacets
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void FacetsStart([In] double Tolerance, out int pNumberofFacets);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void FacetsGetNext(out double pCoords);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void FacetsFree();
+    }
+}
