@@ -10,7 +10,7 @@ namespace CyroMex
     [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [Guid("88A2FF75-4309-11D2-9861-00104B4AF281")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class AppClass: IMelmeZoApp, App
+    public class AppClass: IAlphaCamApp, App
     {
         [DispId(8)]
         public virtual extern void New();
@@ -100,7 +100,7 @@ namespace CyroMex
         public virtual extern MillTool GetCurrentTool();
 
         [DispId(30)]
-        public virtual extern bool GetMelmeZoFileName(
+        public virtual extern bool GetAlphaCamFileName(
                 [In, MarshalAs(UnmanagedType.BStr)] string Title,
                 [In] AcamFileType Type,
                 [In] AcamFileAction Action,
@@ -288,7 +288,7 @@ namespace CyroMex
         public virtual extern LeadData3D CreateLeadData3D();
 
         [DispId(100)]
-        public virtual extern bool GetBitmapFromMelmezoFile(
+        public virtual extern bool GetBitmapFromAlphacamFile(
                 [In, MarshalAs(UnmanagedType.BStr)] string FileName,
                 [MarshalAs(UnmanagedType.BStr)] out string ImageName);
 
@@ -324,7 +324,7 @@ namespace CyroMex
                 [In] bool Silent);
 
         [DispId(108)]
-        public virtual extern bool GetMelmeZoFileNameEx(
+        public virtual extern bool GetAlphaCamFileNameEx(
                 [In, MarshalAs(UnmanagedType.BStr)] string Title,
                 [In] AcamFileType Type,
                 [In] AcamFileAction Action,

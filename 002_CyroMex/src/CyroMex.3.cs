@@ -180,7 +180,7 @@ namespace CyroMex {
         int OnDrag([In] double X, [In] double Y);
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int OnDrag2([In] double X, [In] double Y, out double XNew, out double YNew);
+        int OnDrag2([In] double X, [In] double Y, [In] [Out] ref double XNew, [In] [Out] ref double YNew);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         int OnDragRotate([In] [Out] ref double Angle);

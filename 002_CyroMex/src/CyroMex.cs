@@ -773,4 +773,46 @@ namespace CyroMex {
         acamAppendSolidPartCounter = 3,
         acamPrependSolidPartCounter = 4,
     }
+    public enum Acam3DApproachMethod {
+    }
+    public enum Acam3DApproachSlope {
+    }
+    public enum AcamAssociateType {
+    }
+    public enum AcamAutoToolSide {
+    }
+    public enum AcamAxis {
+    }
+    public enum AcamCadType {
+    }
+    public enum AcamColor {
+    }
+    public enum AcamColorIndex {
+    }
+    public enum AcamCommand {
+    }
+    public enum AcamSolidSimulationResult {
+    }
+    public enum AcamSpindleType {
+    }
+    public enum AcamSplineEvaluate {
+    }
+    public enum AcamStepTranslator {
+    }
+    public enum AcamStockType {
+    }
+    public enum AcamTagType {
+    }
+    public enum AcamToolSide {
+    }
+    public enum AcamTurningMethod {
+    }
+    public enum AcamUnits {
+    }
+    public enum AcamUser {
+    }
+    public enum AcamView {
+    }
+    public enum AcamWindow {
+    }
 }

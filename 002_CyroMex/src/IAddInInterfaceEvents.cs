@@ -248,4 +248,166 @@ namespace CyroMex {
     
     [ComVisible(false)]
     public delegate void IAddInInterfaceEvents_AfterTurningMachiningEventHandler([In()] AcamTurningMethod Method, [In()] [MarshalAs(UnmanagedType.Interface)] Paths Paths);
+
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_InitAlphacamAddInEventHandler([In()] AcamInitAddInAction Action, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeInputCadEventHandler([In()] AcamCadType Type, [In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeOpenFileEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSaveFileEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSaveAsFileEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeOutputNcEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeOpenPostEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeInsertFileEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeInputNcEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSelectToolEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeChangeToolEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_GetUIVersionEventHandler([In()] int LastVersion, [In()] [MarshalAs(UnmanagedType.Interface)] EventDataUIVersion Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCreateNcEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeOutputNcDialogBoxEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeDefineToolEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCut2AxisShapeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCut4AxisShapeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeConicCutsEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCutPathEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeRoughFinishEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSawEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeClearAreaEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforePocketEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeDrillTapEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeMachineHolesEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforePocketHolesEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeEngraveEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCutSplineOrPolylineEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSurfaceMachiningEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSolidMachiningEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeManualToolpathEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCutBetweenTwoGeometriesEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCloseEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeTurningMachiningEventHandler([In()] AcamTurningMethod Method, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeExitEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeReadingCadEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeEditClampMoveEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] Path Path, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeEditToolEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] MillTool Tool, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeCheckToolChangePositionEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] MillTool Tool, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeUnloadEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_CallAddInOpFunctionEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string FunctionName, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Geos, [In()] [MarshalAs(UnmanagedType.IDispatch)] object MachiningData, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_CallAddInImporterEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string FunctionName, [In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [MarshalAs(UnmanagedType.IDispatch)] object Settings);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_CallAddInImporterCheckEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string FunctionName, [In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_CallAddInExporterEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string FunctionName, [In()] [MarshalAs(UnmanagedType.BStr)] string FileName);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_GetFeedsAndSpeedsButtonTextEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventDataText Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_NewFeedsAndSpeedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] MillData MillData, [In()] [MarshalAs(UnmanagedType.Interface)] MillTool Tool, [In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_Before3DMachiningEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeSaveSolidPartEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] SolidPart SolidPart, [In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] [MarshalAs(UnmanagedType.Interface)] EventDataFileName Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeConstraintsEvaluateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeConstraintsAlgebraAppliedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeConstraintsApplyEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeJetProfilingEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeJetClearAreaEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
+    
+    [ComVisible(false)]
+    public delegate void IAddInInterfaceEvents_BeforeJetCutHolesEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] EventData Data);
 }
