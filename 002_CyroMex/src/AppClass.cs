@@ -358,5 +358,8 @@ namespace CyroMex
 
         [DispId(116)]
         public virtual extern bool CheckOEMKeyValid();
+
+	    public virtual extern Drawing ActiveDrawing { get; }
+	    public virtual extern Frame Frame { get; }
 	}
 }

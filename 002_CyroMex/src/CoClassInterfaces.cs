@@ -374,4 +374,9 @@ namespace CyroMex {
     [CoClass(typeof(WorkpiecesClass))]
     public interface Workpieces : IWorkpieces {
     }
+    [ComImport]
+    [Guid("9F4323F0-A87B-11D2-9917-00104B4AF281")]
+    [CoClass(typeof(ElementsClass))]
+    public interface Elements : IElements {
+    }
 }

@@ -110,6 +110,17 @@ namespace CyroMex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x417)]
         public virtual extern bool ReverseFillet([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Radius);
+
+        public virtual extern double StartXG { get; }
+        public virtual extern double StartYG { get; }
+        public virtual extern double StartZG { get; }
+        public virtual extern double EndXG { get; }
+        public virtual extern double EndYG { get; }
+        public virtual extern double EndZG { get; }
+        public virtual extern double StartXL { get; }
+        public virtual extern double StartYL { get; }
+        public virtual extern double EndXL { get; }
+        public virtual extern double EndYL { get; }
     }
 
     [ClassInterface(ClassInterfaceType.None)]

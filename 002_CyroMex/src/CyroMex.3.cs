@@ -25,6 +25,8 @@ namespace CyroMex {
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] [MarshalAs(UnmanagedType.IDispatch)] object Dispatch);
+
+        int Count { get; }
     }
 
     [ComImport]

@@ -187,5 +187,8 @@ namespace CyroMex
         void SplashRemoveTopMost();
         [DispId(0x74), MethodImpl(MethodImplOptions.InternalCall)]
         bool CheckOEMKeyValid();
+
+        Drawing ActiveDrawing { get; }
+        Frame Frame { get; }
     }
 }

@@ -304,5 +304,14 @@ namespace CyroMex{
         bool PrepareNestToolPath2();
         [DispId(0xad), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         AcamMCCompStartPoint ValidElementPointForMCCompEx([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.Interface)] Element Element, [In] double ToolDiameter);
+
+        Elements Elements { get; }
+        double MinXL { get; }
+        double MinYL { get; }
+        double MaxXL { get; }
+        double MaxYL { get; }
+        string Name { get; set; }
+        object get_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        void set_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Name, [In] object Value);
     }
 }

@@ -241,6 +241,9 @@ namespace CyroMex {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(31)]
         void MakeLocalAxisHorizontalEx([System.Runtime.InteropServices.InAttribute()] AcamPostLocalXorYAxis Type);
+
+        string Name { get; set; }
+        double get_Tmat([System.Runtime.InteropServices.In] short Index);
     }
     
     [System.Runtime.InteropServices.GuidAttribute("77E7C430-8777-11D2-98D8-00104B4AF281")]

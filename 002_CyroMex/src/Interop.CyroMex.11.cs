@@ -157,5 +157,12 @@ namespace CyroMex
         public virtual extern Paths JetMCClearArea();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(230)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Paths JetMCCutHoles();
+
+        public virtual extern float DownFeed { get; set; }
+        public virtual extern float CutFeed { get; set; }
+        public virtual extern float SpindleSpeed { get; set; }
+        public virtual extern AcamCoolant Coolant { get; set; }
+        public virtual extern int OffsetNumber { get; set; }
+        public virtual extern int ToolNumber { get; set; }
     }
 }

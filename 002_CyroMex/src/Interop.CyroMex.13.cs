@@ -157,6 +157,18 @@ namespace CyroMex {
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispIdAttribute(109)]
         public virtual extern CyroMex.Path GetSimulationProfile();
+
+        public virtual extern string Name { get; set; }
+        public virtual extern bool Taper { get; set; }
+        public virtual extern double TaperAngle { get; set; }
+        public virtual extern double Diameter { get; set; }
+        public virtual extern int Number { get; set; }
+        public virtual extern int OffsetNumber { get; set; }
+        public virtual extern bool FixedFeedAndSpeed { get; set; }
+        public virtual extern double FixedFeed { get; set; }
+        public virtual extern double FixedDownFeed { get; set; }
+        public virtual extern double FixedSpeed { get; set; }
+        public virtual extern AcamCoolant Coolant { get; set; }
     }
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]

@@ -310,5 +310,14 @@ namespace CyroMex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Path ConvertUpDownToElements([In, MarshalAs(UnmanagedType.Interface)] Path PrevPath, [In] double ChordTolerance, [In] int Flags);
+
+        public virtual extern Elements Elements { get; }
+        public virtual extern double MinXL { get; }
+        public virtual extern double MinYL { get; }
+        public virtual extern double MaxXL { get; }
+        public virtual extern double MaxYL { get; }
+        public virtual extern string Name { get; set; }
+        public virtual extern object get_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        public virtual extern void set_Attribute([In, MarshalAs(UnmanagedType.BStr)] string Name, [In] object Value);
     }
 }

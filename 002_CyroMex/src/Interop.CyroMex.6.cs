@@ -808,5 +808,10 @@ namespace CyroMex {
 	    [System.Runtime.InteropServices.DispId(321)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.PathsBuilder CreatePathsBuilder();
+
+	    bool ScreenUpdating { get; set; }
+	    SolidParts SolidParts { get; }
+	    Surfaces Surfaces { get; }
+	    Paths Geometries { get; }
 	}
 }

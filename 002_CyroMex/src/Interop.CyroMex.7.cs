@@ -100,5 +100,16 @@ namespace CyroMex
         void GetExtentXYG(out double MinX, out double MinY, out double MaxX, out double MaxY);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x417)]
         bool ReverseFillet([In, MarshalAs(UnmanagedType.Interface)] Element Element2, [In] bool Start1, [In] bool Start2, [In] double Radius);
+
+        double StartXG { get; }
+        double StartYG { get; }
+        double StartZG { get; }
+        double EndXG { get; }
+        double EndYG { get; }
+        double EndZG { get; }
+        double StartXL { get; }
+        double StartYL { get; }
+        double EndXL { get; }
+        double EndYL { get; }
     }
 }

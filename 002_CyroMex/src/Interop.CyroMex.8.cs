@@ -182,5 +182,12 @@ namespace CyroMex
         Paths JetMCClearArea();
         [DispId(230), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         Paths JetMCCutHoles();
+
+        float DownFeed { get; set; }
+        float CutFeed { get; set; }
+        float SpindleSpeed { get; set; }
+        AcamCoolant Coolant { get; set; }
+        int OffsetNumber { get; set; }
+        int ToolNumber { get; set; }
     }
 }

@@ -160,6 +160,18 @@ namespace CyroMex
         [DispId(109)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Path GetSimulationProfile();
+
+        string Name { get; set; }
+        bool Taper { get; set; }
+        double TaperAngle { get; set; }
+        double Diameter { get; set; }
+        int Number { get; set; }
+        int OffsetNumber { get; set; }
+        bool FixedFeedAndSpeed { get; set; }
+        double FixedFeed { get; set; }
+        double FixedDownFeed { get; set; }
+        double FixedSpeed { get; set; }
+        AcamCoolant Coolant { get; set; }
     }
 
     // Imported from CyroMex.IMultiDrillUnit

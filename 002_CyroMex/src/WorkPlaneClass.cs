@@ -113,5 +113,8 @@ namespace CyroMex {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(31)]
         public virtual extern void MakeLocalAxisHorizontalEx([In] AcamPostLocalXorYAxis Type);
+
+        public virtual extern string Name { get; set; }
+        public virtual extern double get_Tmat([In] short Index);
     }
 }

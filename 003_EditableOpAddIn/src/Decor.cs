@@ -37,7 +37,7 @@ namespace EditableOpAddIn
         double minDepth = 0;
 
         string toolname = "";
-        AcamCoolant Coolant = AcamCoolant.AcamCoolantFLOOD;
+        AcamCoolant Coolant = AcamCoolant.acamCoolFLOOD;
 
         int tool_Number = 1;
         int tool_OffsetNumber = 1;
@@ -56,6 +56,20 @@ namespace EditableOpAddIn
         public string ASK_BOUNDARY;
         public string WARNING_BOUNDARY;
         public string OP_NAME;
+
+        /// <summary>
+        /// Called by the host when it loads the add-in: adds the menu command and handles its events.
+        /// </summary>
+        public Decor(IAlphaCamApp acam)
+        {
+            Acam = acam;
+            textFile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Decor).Assembly.Location), "EditableOpAddIn.txt");
+            CommandItem command = Acam.Frame.AddMenuItem(Acam.Frame.ReadTextFile(textFile, 16, (short)1), "Decor", AcamMenuLocation.acamMenuMACHINE);
+            dispItem = new COMVariablesDisposer(command);
+            command.OnCommand += OnCommand;
+            command.OnUpdate += OnUpdate;
+        }
+
         protected virtual void DisposeClass()
         {
             // dispose of any output COM variables if necessary
@@ -139,7 +153,7 @@ namespace EditableOpAddIn
             ASK_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, (short)5);
             WARNING_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, (short)6);
             OP_NAME = Acam.Frame.ReadTextFile(textFile, 16, (short)7);
-            AcamOnUpdateReturn retVal = AcamOnUpdateReturn.AcamOnUpdateReturnSHOWDISABLED;
+            AcamOnUpdateReturn retVal = AcamOnUpdateReturn.acamOnUpdate_UncheckedDisabled;
             using (COMVariablesDisposer DrawingDisposer = new COMVariablesDisposer(Acam.ActiveDrawing))
             using (COMVariablesDisposer FrameDisposer = new COMVariablesDisposer(Acam.Frame))
             {
@@ -162,7 +176,7 @@ namespace EditableOpAddIn
                                 {
                                     if (MT.Taper)
                                     {
-                                        retVal = AcamOnUpdateReturn.AcamOnUpdateReturnSELECTABLE;
+                                        retVal = AcamOnUpdateReturn.acamOnUpdate_UncheckedEnabled;
                                     }//end if
                                 }//end if
                             }//end if
@@ -407,19 +421,19 @@ namespace EditableOpAddIn
 
                     switch (MT.Coolant)
                     {
-                        case AcamCoolant.AcamCoolantFLOOD:
+                        case AcamCoolant.acamCoolFLOOD:
                             menu.radioButton1.Checked = true;
                             break;
 
-                        case AcamCoolant.AcamCoolantMIST:
+                        case AcamCoolant.acamCoolMIST:
                             menu.radioButton2.Checked = true;
                             break;
 
-                        case AcamCoolant.AcamCoolantN:
+                        case AcamCoolant.acamCoolNONE:
                             menu.radioButton3.Checked = true;
                             break;
 
-                        case AcamCoolant.AcamCoolantQ:
+                        case AcamCoolant.acamCoolTOOL:
                             menu.radioButton4.Checked = true;
                             break;
 
@@ -515,13 +529,13 @@ namespace EditableOpAddIn
                 total_depth = Convert.ToDouble(menu.numericUpDown8.Value);
               
                 if (menu.radioButton1.Checked)
-                    Coolant = AcamCoolant.AcamCoolantFLOOD;
+                    Coolant = AcamCoolant.acamCoolFLOOD;
                 else if (menu.radioButton2.Checked)
-                    Coolant = AcamCoolant.AcamCoolantMIST;
+                    Coolant = AcamCoolant.acamCoolMIST;
                 else if (menu.radioButton3.Checked)
-                    Coolant = AcamCoolant.AcamCoolantN;
+                    Coolant = AcamCoolant.acamCoolNONE;
                 else if (menu.radioButton4.Checked)
-                    Coolant = AcamCoolant.AcamCoolantQ;
+                    Coolant = AcamCoolant.acamCoolTOOL;
 
                 if (menu.DialogResult == DialogResult.OK)
                 {
