@@ -322,6 +322,7 @@ namespace EditableOpAddIn
             // Get machining details from user
             if (ShowDialogBoxes(MachiningData) != 0)
             {
+                edit = false;
                 return 1;
             }//end if
 

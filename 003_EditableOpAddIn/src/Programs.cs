@@ -140,8 +140,8 @@ namespace EditableOpAddIn
 
                         }
                     }
-                    //If not in min depth range end the polyline
-                    else
+                    //If not in min depth range, or at the end of the row, end the polyline
+                    if (zdepth <= -totaldepth + MinDepth || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
@@ -318,8 +318,8 @@ namespace EditableOpAddIn
 
                         }
                     }
-                    //If not in min depth range end the polyline
-                    else
+                    //If not in min depth range, or at the end of the row, end the polyline
+                    if (zdepth >= -MinDepth || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
