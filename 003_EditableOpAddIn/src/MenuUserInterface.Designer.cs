@@ -553,8 +553,8 @@ namespace EditableOpAddIn
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.button2;
             this.ClientSize = new System.Drawing.Size(842, 457);
-            this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
+            this.Controls.Add(this.button2);
             this.Controls.Add(this.trackBar3);
             this.Controls.Add(this.label15);
             this.Controls.Add(this.trackBar1);
