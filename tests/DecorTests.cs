@@ -21,7 +21,7 @@ namespace Tests
 
     /// <summary>
     /// The stand-in host with a 12x8 picture "pic" (columns 0-5 grey 64, 6-11 grey 192; the same in every
-    /// row, so that a mirror in Y changes nothing) and Decor created with its app, as the host does it.
+    /// row, so that a mirror in Y changes nothing; a test may draw more on it) and Decor created with its app, as the host does it.
     /// </summary>
     sealed class Rig : IDisposable
     {
@@ -32,13 +32,14 @@ namespace Tests
         public string Output = "";
         readonly string file = IOPath.Combine(IOPath.GetTempPath(), "decor-" + Guid.NewGuid().ToString("N") + ".png");
 
-        public Rig()
+        public Rig(Action<Graphics> draw = null)
         {
             using (Bitmap bmp = new Bitmap(12, 8))
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.FromArgb(Light, Light, Light));
                 g.FillRectangle(new SolidBrush(Color.FromArgb(Dark, Dark, Dark)), 0, 0, 6, 8);
+                draw?.Invoke(g);
                 bmp.Save(file);
             }
             Picture = App.ActiveDrawing.AddPicture(file, name: "pic");
@@ -143,6 +144,9 @@ namespace Tests
 
         public static void AssertDepths(IEnumerable<Vec3> cuts, bool negative) => Assert.All(cuts, c => Assert.Equal(Depth(c.X, negative), c.Z, 6));
 
+        /// <summary>A rapid move from below Z 0 rises in its row: none leaves a cut for the next row.</summary>
+        public static void AssertRetracts(HostPath toolPath) => Assert.All(toolPath.RapidMoves.Where(r => r.Start.Z < 0), r => Assert.Equal(r.Start.Y, r.End.Y, 9));
+
         /// <summary>The stored settings that differ from a copy taken before, as "name: before -> now".</summary>
         public static List<string> Changes(Dictionary<string, object> before, HostMillData op) =>
             before.Where(a => !Equals(op.get_AttributeOp(a.Key), a.Value)).Select(a => a.Key + ": " + a.Value + " -> " + op.get_AttributeOp(a.Key)).ToList();
@@ -217,6 +221,7 @@ namespace Tests
                 Rig.AssertDepths(cuts, false);
                 Assert.Equal(new[] { 0.0, 0, 11, 7 }, new[] { cuts.Min(c => c.X), cuts.Min(c => c.Y), cuts.Max(c => c.X), cuts.Max(c => c.Y) });
                 Assert.Equal(new[] { 7.0, 4, 7 }, new[] { toolPath.Segments[0].Start.Z, toolPath.Segments[0].End.Z, toolPath.Segments.Last().End.Z });
+                Rig.AssertRetracts(toolPath);
                 Assert.Equal(new[] { 4.0 }, toolPath.RapidMoves.Reverse().Skip(1).Select(r => r.End.Z).Distinct());
                 Assert.Equal("Picture engraving", toolPath.Attributes["LicomUKDMBOperationName"]);
 
@@ -299,11 +304,12 @@ namespace Tests
             {
                 HostMillData op = rig.Make(Rig.Set());
                 Dictionary<string, object> before = Rig.Copy(op);
-                rig.Edit(op, Rig.Set("dots", negative: true), ok: false);
+                rig.Edit(op, m => { Rig.Set("dots", negative: true)(m); m.radioButton3.Checked = true; }, ok: false);
 
                 rig.Update(op);
 
                 Assert.Empty(Rig.Changes(before, op));
+                Assert.Equal(AcamCoolant.acamCoolFLOOD, op.Coolant);
             }
         }
 
@@ -348,7 +354,7 @@ namespace Tests
     {
         // Lines, positive: OperationTests.CommandMakesAnOperationWhoseDepthsFollowTheGreyLevels.
         [Theory]
-        [InlineData("lines", true, 96, 9)] // per row: a rapid, a plunge and 11 feeds; a last rapid
+        [InlineData("lines", true, 96, 17)] // per row: a rapid, a plunge, 11 feeds and a retract; a last rapid
         [InlineData("dots", false, 96, 193)] // per point: rapid, plunge, rapid
         [InlineData("dots", true, 96, 193)]
         [InlineData("squares", false, 7 * 96, 97)] // per point: a rapid and seven feeds
@@ -360,6 +366,7 @@ namespace Tests
                 HostPath toolPath = rig.Make(Rig.Set(pattern, negative)).ToolPaths.Single();
 
                 Assert.Equal(new[] { feeds, rapids }, new[] { toolPath.FeedMoves.Count(), toolPath.RapidMoves.Count() });
+                Rig.AssertRetracts(toolPath);
                 List<Vec3> cuts = Rig.Cuts(toolPath);
                 Assert.Equal(12 * 8, cuts.Count);
                 Rig.AssertDepths(cuts, negative);
@@ -418,6 +425,55 @@ namespace Tests
                 Assert.All(cuts, c => Assert.True(c.X > 2.5 && c.X < 8.5 && c.Y > 1.5 && c.Y < 5.5, c.ToString()));
                 Assert.Equal("bd", rig.Op.Attributes["LanritiaLR_Decor_bdname"]);
                 Assert.Empty(rig.Added(inside, elsewhere));
+
+                // An update finds the stored boundary by its name and asks for none.
+                rig.Update(rig.Op);
+                Assert.DoesNotContain(rig.Decor.ASK_BOUNDARY, rig.Output);
+                Assert.Equal(cuts, Rig.Cuts(rig.Op.ToolPaths.Single()));
+            }
+        }
+
+        [Fact]
+        public void NoBoundarySelectedMakesNoOperation()
+        {
+            using (Rig rig = new Rig())
+            {
+                DialogDriver driver = rig.Run(Rig.Set(boundary: true), "pic\n\n");
+
+                Assert.Contains(rig.Decor.ASK_BOUNDARY, rig.Output);
+                Assert.Empty(driver.Messages);
+                Assert.Empty(rig.App.Operations);
+                Assert.True(rig.App.ActiveDrawing.ScreenUpdating);
+            }
+        }
+
+        [Theory]
+        [InlineData(false, false, false)]
+        [InlineData(true, false, false)]
+        [InlineData(false, true, false)]
+        [InlineData(true, true, false)]
+        [InlineData(false, false, true)]
+        [InlineData(true, false, true)]
+        public void WithABoundaryNoCutCrossesAPointOutOfRangeOrOutside(bool negative, bool zigzag, bool polylines)
+        {
+            // Column 2 light too: with MinDepth 0.6 both modes cut only the light columns 2 and 6-11 (see
+            // MinimumDepthDropsPoints). The boundary is a U: columns 2-10, without 8-9 in rows 4-7.
+            using (Rig rig = new Rig(g => g.FillRectangle(new SolidBrush(Color.FromArgb(Rig.Light, Rig.Light, Rig.Light)), 2, 0, 1, 8)))
+            {
+                HostPolyLine u = rig.App.ActiveDrawing.Create3DPolyline(1.5, -0.5, 0);
+                foreach (double[] p in new[] { new[] { 10.5, -0.5 }, new[] { 10.5, 7.5 }, new[] { 9.5, 7.5 }, new[] { 9.5, 3.5 }, new[] { 7.5, 3.5 }, new[] { 7.5, 7.5 }, new[] { 1.5, 7.5 }, new[] { 1.5, -0.5 } })
+                {
+                    u.AddLine(p[0], p[1], 0);
+                }
+                HostPath boundary = u.Finish();
+                boundary.Name = "bd";
+
+                Assert.Empty(rig.Run(Rig.Set(negative: negative, polylines: polylines, zigzag: zigzag, minDepth: 0.6m, boundary: true), "pic\nbd\n").Messages);
+
+                List<HostSegment> segments = polylines ? rig.Added(boundary).SelectMany(p => p.Segments).ToList() : rig.Op.ToolPaths.Single().FeedMoves.ToList();
+                List<HostSegment> cutting = segments.Where(s => s.Start.Z < 0 && s.End.Z < 0).ToList();
+                Assert.Equal(4 * 4 + 4 * 1, cutting.Count); // rows 0-3: columns 6-10; rows 4-7: 6-7 (2 and 10 alone)
+                Assert.All(cutting, s => Assert.Equal(1, Math.Abs(s.End.X - s.Start.X), 9));
             }
         }
 
@@ -432,7 +488,9 @@ namespace Tests
         {
             using (Rig rig = new Rig())
             {
-                List<Vec3> cuts = Rig.Cuts(rig.Make(Rig.Set(pattern, negative, zigzag: true)).ToolPaths.Single());
+                HostPath toolPath = rig.Make(Rig.Set(pattern, negative, zigzag: true)).ToolPaths.Single();
+                Rig.AssertRetracts(toolPath);
+                List<Vec3> cuts = Rig.Cuts(toolPath);
 
                 List<double[]> rows = cuts.GroupBy(c => c.Y).Select(r => r.Select(c => c.X).ToArray()).ToList();
                 Assert.Equal(8, rows.Count);

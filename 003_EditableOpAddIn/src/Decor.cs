@@ -297,7 +297,6 @@ namespace EditableOpAddIn
                 else
                 {
                     GetAttributes(MachiningData);
-                    boundaryGeoName = "";
                     //Creating the toolpath.
                     DoMachining(Geos, MachiningData);
                 }//end else => if (edit)
@@ -504,6 +503,10 @@ namespace EditableOpAddIn
                 };
 
                 menu.ShowDialog();
+                if (menu.DialogResult != DialogResult.OK)
+                {
+                    return 1;
+                }//end if
 
                 passo = menu.Passo;
                 boundary = menu.checkBox1.Checked;
@@ -633,6 +636,11 @@ namespace EditableOpAddIn
                                 while (true)
                                 {
                                     BoundaryGeo = Drawing.UserSelectOneGeo(ASK_BOUNDARY);
+                                    if (BoundaryGeo == null)
+                                    {
+                                        Drawing.ScreenUpdating = true;
+                                        return;
+                                    }//end if
 
                                     if (BoundaryGeo.GetWorkPlane().Name == wpath.Name)
                                     {
@@ -657,6 +665,11 @@ namespace EditableOpAddIn
                                     while (true)
                                     {
                                         BoundaryGeo = Drawing.UserSelectOneGeo(ASK_BOUNDARY);
+                                        if (BoundaryGeo == null)
+                                        {
+                                            Drawing.ScreenUpdating = true;
+                                            return;
+                                        }//end if
                                         if (BoundaryGeo.GetWorkPlane().Name == wpath.Name)
                                         {
                                             break;

@@ -140,8 +140,8 @@ namespace EditableOpAddIn
 
                         }
                     }
-                    //If not in min depth range, or at the end of the row, end the polyline
-                    if (zdepth <= -totaldepth + MinDepth || drawX + 1 >= w - 1)
+                    //If not in min depth range, outside the boundary, or at the end of the row, end the polyline
+                    if (zdepth <= -totaldepth + MinDepth || (boundary != null && !bld.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
@@ -318,8 +318,8 @@ namespace EditableOpAddIn
 
                         }
                     }
-                    //If not in min depth range, or at the end of the row, end the polyline
-                    if (zdepth >= -MinDepth || drawX + 1 >= w - 1)
+                    //If not in min depth range, outside the boundary, or at the end of the row, end the polyline
+                    if (zdepth >= -MinDepth || (boundary != null && !bld.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
@@ -403,6 +403,7 @@ namespace EditableOpAddIn
             int yOffset = ((int)diagonal) / 2 - bmp.Width / 2;
 
             g.DrawImage(bmp, new Point(yOffset, xOffset));
+            g.Dispose();
 
             return rotatedImage;
 
@@ -522,18 +523,15 @@ namespace EditableOpAddIn
 
 
                         }
-                        //If not in min depth range end the polyline
-                        else
+                        //If not in min depth range, or at the end of the row, end the cut
+                        if (zdepth <= -totaldepth + MinDepth || drawX + 1 >= w - 1)
                         {
-                            if (boundary == null)
+                            if (ln)
                             {
-                                if (ln)
-                                {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                    ln = false;
-                                    BeginLn = false;
-                                }
+                                ln = false;
+                                BeginLn = false;
                             }
                         }
                     }
@@ -603,18 +601,15 @@ namespace EditableOpAddIn
                                 }
 
                             }
-                            //If not in min depth range end the polyline
-                            else
+                            //If not in min depth range, or at the end of the row, end the cut
+                            if (zdepth <= -totaldepth + MinDepth || drawX + 1 >= w - 1)
                             {
-                                if (boundary == null)
+                                if (ln)
                                 {
-                                    if (ln)
-                                    {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                        ln = false;
-                                        BeginLn = false;
-                                    }
+                                    ln = false;
+                                    BeginLn = false;
                                 }
                             }
 
@@ -678,18 +673,15 @@ namespace EditableOpAddIn
                                 }
 
                             }
-                            //If not in min depth range end the polyline
-                            else
+                            //If not in min depth range, or at the end of the row, end the cut
+                            if (zdepth <= -totaldepth + MinDepth || drawX - 1 <= 0)
                             {
-                                if (boundary == null)
+                                if (ln)
                                 {
-                                    if (ln)
-                                    {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                        ln = false;
-                                        BeginLn = false;
-                                    }
+                                    ln = false;
+                                    BeginLn = false;
                                 }
 
                             }
@@ -858,18 +850,15 @@ namespace EditableOpAddIn
 
 
                         }
-                        //If not in min depth range end the polyline
-                        else
+                        //If not in min depth range, or at the end of the row, end the cut
+                        if (zdepth >= -MinDepth || drawX + 1 >= w - 1)
                         {
-                            if (boundary == null)
+                            if (ln)
                             {
-                                if (ln)
-                                {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                    ln = false;
-                                    BeginLn = false;
-                                }
+                                ln = false;
+                                BeginLn = false;
                             }
                         }
                     }
@@ -939,18 +928,15 @@ namespace EditableOpAddIn
                                 }
 
                             }
-                            //If not in min depth range end the polyline
-                            else
+                            //If not in min depth range, or at the end of the row, end the cut
+                            if (zdepth >= -MinDepth || drawX + 1 >= w - 1)
                             {
-                                if (boundary == null)
+                                if (ln)
                                 {
-                                    if (ln)
-                                    {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                        ln = false;
-                                        BeginLn = false;
-                                    }
+                                    ln = false;
+                                    BeginLn = false;
                                 }
                             }
 
@@ -1014,18 +1000,15 @@ namespace EditableOpAddIn
                                 }
 
                             }
-                            //If not in min depth range end the polyline
-                            else
+                            //If not in min depth range, or at the end of the row, end the cut
+                            if (zdepth >= -MinDepth || drawX - 1 <= 0)
                             {
-                                if (boundary == null)
+                                if (ln)
                                 {
-                                    if (ln)
-                                    {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
-                                        ln = false;
-                                        BeginLn = false;
-                                    }
+                                    ln = false;
+                                    BeginLn = false;
                                 }
 
                             }
@@ -1140,7 +1123,7 @@ namespace EditableOpAddIn
                     float Red = R / 255.0f;
                     float Green = G / 255.0f;
                     float Blue = B / 255.0f;
-                    if (Red < 245f && Green < 245f && Blue < 245f)
+                    if (R < 245 && G < 245 && B < 245)
                     {
                         Red = (((Red - 0.5f) * Value) + 0.5f) * 255.0f;
                         Green = (((Green - 0.5f) * Value) + 0.5f) * 255.0f;
@@ -1192,7 +1175,7 @@ namespace EditableOpAddIn
 
 
 
-            for (int x = 1; x < (rgbArray.Length); x++)
+            for (int x = 0; x < (rgbArray.Length); x++)
             {
                 float v = rgbArray[x];
                 if (v < 250)
