@@ -4,7 +4,7 @@ namespace CyroMex
     {
         /// <summary>
         /// Unadvises every helper still in the list and releases the connection point, then clears
-        /// both fields. A failing call is passed over so that Dispose and the collector never see it.
+        /// both fields. A failing call is passed over so that Dispose never sees it.
         /// </summary>
         public void Finalize()
         {
@@ -115,7 +115,7 @@ namespace CyroMex
     {
         /// <summary>
         /// Unadvises every helper still in the list and releases the connection point, then clears
-        /// both fields. A failing call is passed over so that Dispose and the collector never see it.
+        /// both fields. A failing call is passed over so that Dispose never sees it.
         /// </summary>
         public void Finalize()
         {
@@ -172,7 +172,7 @@ namespace CyroMex
     {
         /// <summary>
         /// Unadvises every helper still in the list and releases the connection point, then clears
-        /// both fields. A failing call is passed over so that Dispose and the collector never see it.
+        /// both fields. A failing call is passed over so that Dispose never sees it.
         /// </summary>
         public void Finalize()
         {
@@ -235,7 +235,7 @@ namespace CyroMex
     {
         /// <summary>
         /// Unadvises every helper still in the list and releases the connection point, then clears
-        /// both fields. A failing call is passed over so that Dispose and the collector never see it.
+        /// both fields. A failing call is passed over so that Dispose never sees it.
         /// </summary>
         public void Finalize()
         {
