@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -17,7 +16,7 @@ namespace EditableOpAddIn
         public string textFile;
 
         Bitmap ImageBmp;
-        MillTool Mt = null;
+        MillTool ChangedTool = null;
         double passo = 0.1;
         bool boundary = false;
         float angle = 0.0F;
@@ -64,7 +63,7 @@ namespace EditableOpAddIn
         {
             Acam = acam;
             textFile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Decor).Assembly.Location), "EditableOpAddIn.txt");
-            CommandItem command = Acam.Frame.AddMenuItem(Acam.Frame.ReadTextFile(textFile, 16, (short)1), "Decor", AcamMenuLocation.acamMenuMACHINE);
+            CommandItem command = Acam.Frame.AddMenuItem(Acam.Frame.ReadTextFile(textFile, 16, 1), "Decor", AcamMenuLocation.acamMenuMACHINE);
             dispItem = new COMVariablesDisposer(command);
             command.OnCommand += OnCommand;
             command.OnUpdate += OnUpdate;
@@ -145,14 +144,14 @@ namespace EditableOpAddIn
         /// </summary> 
         private AcamOnUpdateReturn OnUpdate()
         {
-            APPLICATION_NAME = Acam.Frame.ReadTextFile(textFile, 16, (short)1);
+            APPLICATION_NAME = Acam.Frame.ReadTextFile(textFile, 16, 1);
 
-            ASK_SELECT_ONE_GEO = Acam.Frame.ReadTextFile(textFile, 16, (short)2);
-            ASK_SELECT_ONE_IMAGE = Acam.Frame.ReadTextFile(textFile, 16, (short)3);
-            STATE_CHANGES = Acam.Frame.ReadTextFile(textFile, 16, (short)4);
-            ASK_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, (short)5);
-            WARNING_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, (short)6);
-            OP_NAME = Acam.Frame.ReadTextFile(textFile, 16, (short)7);
+            ASK_SELECT_ONE_GEO = Acam.Frame.ReadTextFile(textFile, 16, 2);
+            ASK_SELECT_ONE_IMAGE = Acam.Frame.ReadTextFile(textFile, 16, 3);
+            STATE_CHANGES = Acam.Frame.ReadTextFile(textFile, 16, 4);
+            ASK_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, 5);
+            WARNING_BOUNDARY = Acam.Frame.ReadTextFile(textFile, 16, 6);
+            OP_NAME = Acam.Frame.ReadTextFile(textFile, 16, 7);
             AcamOnUpdateReturn retVal = AcamOnUpdateReturn.acamOnUpdate_UncheckedDisabled;
             using (COMVariablesDisposer DrawingDisposer = new COMVariablesDisposer(Acam.ActiveDrawing))
             using (COMVariablesDisposer FrameDisposer = new COMVariablesDisposer(Acam.Frame))
@@ -389,9 +388,9 @@ namespace EditableOpAddIn
                         toolname = MT.Name;
                         if (MT.FixedFeedAndSpeed)
                         {
-                            tool_cutfeed = (double)MT.FixedFeed;
-                            tool_feedDown = (double)MT.FixedDownFeed;
-                            tool_spinspeed = (double)MT.FixedSpeed;
+                            tool_cutfeed = MT.FixedFeed;
+                            tool_feedDown = MT.FixedDownFeed;
+                            tool_spinspeed = MT.FixedSpeed;
                         }//end if
                         tool_Number = MT.Number;
                         tool_OffsetNumber = MT.OffsetNumber;
@@ -407,12 +406,12 @@ namespace EditableOpAddIn
 
                 if (toolupdate)
                 {
-                    MT = Mt;
+                    MT = ChangedTool;
                     if (MT.FixedFeedAndSpeed)
                     {
-                        tool_cutfeed = (double)MT.FixedFeed;
-                        tool_feedDown = (double)MT.FixedDownFeed;
-                        tool_spinspeed = (double)MT.FixedSpeed;
+                        tool_cutfeed = MT.FixedFeed;
+                        tool_feedDown = MT.FixedDownFeed;
+                        tool_spinspeed = MT.FixedSpeed;
                     }//end if
                     tool_Number = MT.Number;
                     tool_OffsetNumber = MT.OffsetNumber;
@@ -575,7 +574,7 @@ namespace EditableOpAddIn
 
                 Drawing.ScreenUpdating = false;
 
-                if (((AlphacamObjects)Geos).Count == 0)
+                if (Geos.Count == 0)
                     return;
 
                 using (COMVariablesDisposer CurrToolDisposer = new COMVariablesDisposer(Acam.GetCurrentTool()))
@@ -588,10 +587,10 @@ namespace EditableOpAddIn
                         return;
                     }//end if
 
-                    if (Mt != null)
+                    if (ChangedTool != null)
                     {
-                        Acam.SelectTool(Mt.Name);
-                        toolname = Mt.Name;
+                        Acam.SelectTool(ChangedTool.Name);
+                        toolname = ChangedTool.Name;
                     }//end if
 
                     MillData MD = MDForAssociate;
@@ -606,7 +605,7 @@ namespace EditableOpAddIn
 
                         CyroMex.Path GeoBitmap = null;
 
-                        for (int i = 1; i <= ((AlphacamObjects)Geos).Count; i++)
+                        for (int i = 1; i <= Geos.Count; i++)
                         {
                             algoLicom.SafeZ = safeZ;
                             algoLicom.RapidZ = RapidZ;
@@ -799,7 +798,7 @@ namespace EditableOpAddIn
                             }//end if square
 
                             MD.AssociateGeometry(GeoBitmap, 300);
-                        }//end loop ((AlphacamObjects)Geos).Count;
+                        }//end loop Geos.Count;
 
                         SetAttributes(MD);
 
@@ -830,7 +829,7 @@ namespace EditableOpAddIn
 
         private int BeforeChangeTool(MillTool Tool, MillData MD)
         {
-            Mt = Tool;
+            ChangedTool = Tool;
             toolupdate = true;
             return 0;
         }//end BeforeChangeTool()

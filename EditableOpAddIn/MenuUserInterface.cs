@@ -38,7 +38,7 @@ namespace EditableOpAddIn
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            Text = acam.Frame.ReadTextFile(textFile, 16, (short)1);
+            Text = acam.Frame.ReadTextFile(textFile, 16, 1);
             UpdatePreview();
             base.OnLoad(e);
         }//end OnLoad()
