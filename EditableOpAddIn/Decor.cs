@@ -421,19 +421,19 @@ namespace EditableOpAddIn
                     switch (MT.Coolant)
                     {
                         case AcamCoolant.acamCoolFLOOD:
-                            menu.radioButton1.Checked = true;
+                            menu.floodSel.Checked = true;
                             break;
 
                         case AcamCoolant.acamCoolMIST:
-                            menu.radioButton2.Checked = true;
+                            menu.mistSel.Checked = true;
                             break;
 
                         case AcamCoolant.acamCoolNONE:
-                            menu.radioButton3.Checked = true;
+                            menu.noCoolantSel.Checked = true;
                             break;
 
                         case AcamCoolant.acamCoolTOOL:
-                            menu.radioButton4.Checked = true;
+                            menu.throughToolSel.Checked = true;
                             break;
 
 
@@ -441,13 +441,13 @@ namespace EditableOpAddIn
                     toolupdate = false;
                 }//end if
 
-                menu.numericUpDown4.Value = Convert.ToDecimal(tool_spinspeed);
-                menu.numericUpDown5.Value = Convert.ToDecimal(tool_cutfeed);
-                menu.numericUpDown6.Value = Convert.ToDecimal(tool_feedDown);
+                menu.spindleSpeedSel.Value = Convert.ToDecimal(tool_spinspeed);
+                menu.cutFeedSel.Value = Convert.ToDecimal(tool_cutfeed);
+                menu.downFeedSel.Value = Convert.ToDecimal(tool_feedDown);
 
-                menu.checkBox1.Checked = boundary;
-                menu.checkBox2.Checked = zigzag;
-                menu.checkBox3.Checked = negativo;
+                menu.boundarySel.Checked = boundary;
+                menu.zigzagSel.Checked = zigzag;
+                menu.negativeSel.Checked = negativo;
 
                 menu.angleSel.Value = Convert.ToDecimal(angle);
                 menu.brightValuesingle = brightness;
@@ -456,49 +456,49 @@ namespace EditableOpAddIn
                 menu.safeZsel.Value = Convert.ToDecimal(safeZ);
                 menu.rapidZsel.Value = Convert.ToDecimal(RapidZ);
 
-                menu.checkBox4.Checked = polilinhasGerar;
+                menu.polylinesSel.Checked = polilinhasGerar;
 
                 menu.linesSel.Checked = lines;
                 menu.dotsSel.Checked = dots;
 
-                menu.radioButton5.Checked = squares;
+                menu.squaresSel.Checked = squares;
 
                 menu.MinDepSel.Value = Convert.ToDecimal(minDepth);
 
-                menu.numericUpDown1.Value = Convert.ToDecimal(tool_Number);
-                menu.numericUpDown2.Value = Convert.ToDecimal(tool_OffsetNumber);
-                menu.numericUpDown3.Value = Convert.ToDecimal(tool_Diameter);
-                menu.numericUpDown7.Value = Convert.ToDecimal(tool_TaperAngle);
+                menu.toolNumberSel.Value = Convert.ToDecimal(tool_Number);
+                menu.offsetNumberSel.Value = Convert.ToDecimal(tool_OffsetNumber);
+                menu.diameterSel.Value = Convert.ToDecimal(tool_Diameter);
+                menu.taperAngleSel.Value = Convert.ToDecimal(tool_TaperAngle);
                 menu.passoSel.Value = Convert.ToDecimal(passo);
 
                 
                 decimal calculatedDepth = Convert.ToDecimal(Math.Tan((90 - tool_TaperAngle) * Math.PI / 180) * Convert.ToDouble(menu.passoSel.Value) / 2);
                 menu.calculatedDepth = calculatedDepth;
-                menu.numericUpDown8.Value = calculatedDepth;
+                menu.totalDepthSel.Value = calculatedDepth;
                 menu.passoSel.ValueChanged += (o, s) => {
 
-                    menu.richTextBox1.Text = "";
+                    menu.depthChangedNote.Text = "";
                     calculatedDepth = Convert.ToDecimal(Math.Tan((90 - tool_TaperAngle) * Math.PI / 180) * Convert.ToDouble(menu.passoSel.Value) / 2);
                     menu.calculatedDepth = calculatedDepth;
-                    menu.numericUpDown8.Value = calculatedDepth;
+                    menu.totalDepthSel.Value = calculatedDepth;
                 };
 
-                menu.numericUpDown8.ValueChanged += (o, s) => 
+                menu.totalDepthSel.ValueChanged += (o, s) => 
                 {
-                    menu.numericUpDown8.Update();
-                    if (menu.numericUpDown8.Value < menu.calculatedDepth)
+                    menu.totalDepthSel.Update();
+                    if (menu.totalDepthSel.Value < menu.calculatedDepth)
                     {
-                        menu.richTextBox1.Text = STATE_CHANGES;
+                        menu.depthChangedNote.Text = STATE_CHANGES;
                     }
-                    else if  (menu.numericUpDown8.Value > menu.calculatedDepth)
+                    else if  (menu.totalDepthSel.Value > menu.calculatedDepth)
                     {
-                        menu.richTextBox1.Text = STATE_CHANGES;
+                        menu.depthChangedNote.Text = STATE_CHANGES;
                     }
                 };
 
                 menu.Shown += (o,s) => {
-                    menu.trackBar1.Value = Convert.ToInt32(brightness * 50 + 50);
-                    menu.trackBar3.Value = Convert.ToInt32(contrast * 50 + 50);
+                    menu.brightnessSel.Value = Convert.ToInt32(brightness * 50 + 50);
+                    menu.contrastSel.Value = Convert.ToInt32(contrast * 50 + 50);
                 };
 
                 menu.ShowDialog();
@@ -508,36 +508,36 @@ namespace EditableOpAddIn
                 }//end if
 
                 passo = menu.Passo;
-                boundary = menu.checkBox1.Checked;
-                zigzag = menu.checkBox2.Checked;
-                negativo = menu.checkBox3.Checked;
+                boundary = menu.boundarySel.Checked;
+                zigzag = menu.zigzagSel.Checked;
+                negativo = menu.negativeSel.Checked;
                 angle = Convert.ToSingle(menu.angleSel.Value);
                 brightness = menu.brightValuesingle;
                 contrast = menu.contrastValuesingle;
                 safeZ = Convert.ToDouble(menu.safeZsel.Value);
                 RapidZ = Convert.ToDouble(menu.rapidZsel.Value);
-                polilinhasGerar = menu.checkBox4.Checked;
+                polilinhasGerar = menu.polylinesSel.Checked;
                 lines = menu.linesSel.Checked;
                 dots = menu.dotsSel.Checked;
-                squares = menu.radioButton5.Checked;
+                squares = menu.squaresSel.Checked;
                 minDepth = Convert.ToDouble(menu.MinDepSel.Value);
 
-                tool_feedDown = Convert.ToDouble(menu.numericUpDown6.Value);
-                tool_spinspeed = Convert.ToDouble(menu.numericUpDown4.Value);
-                tool_cutfeed = Convert.ToDouble(menu.numericUpDown5.Value);
-                tool_Number = Convert.ToInt32(menu.numericUpDown1.Value);
-                tool_OffsetNumber = Convert.ToInt32(menu.numericUpDown2.Value);
-                tool_Diameter = Convert.ToDouble(menu.numericUpDown3.Value);
-                tool_TaperAngle = Convert.ToDouble(menu.numericUpDown7.Value);
-                total_depth = Convert.ToDouble(menu.numericUpDown8.Value);
+                tool_feedDown = Convert.ToDouble(menu.downFeedSel.Value);
+                tool_spinspeed = Convert.ToDouble(menu.spindleSpeedSel.Value);
+                tool_cutfeed = Convert.ToDouble(menu.cutFeedSel.Value);
+                tool_Number = Convert.ToInt32(menu.toolNumberSel.Value);
+                tool_OffsetNumber = Convert.ToInt32(menu.offsetNumberSel.Value);
+                tool_Diameter = Convert.ToDouble(menu.diameterSel.Value);
+                tool_TaperAngle = Convert.ToDouble(menu.taperAngleSel.Value);
+                total_depth = Convert.ToDouble(menu.totalDepthSel.Value);
               
-                if (menu.radioButton1.Checked)
+                if (menu.floodSel.Checked)
                     Coolant = AcamCoolant.acamCoolFLOOD;
-                else if (menu.radioButton2.Checked)
+                else if (menu.mistSel.Checked)
                     Coolant = AcamCoolant.acamCoolMIST;
-                else if (menu.radioButton3.Checked)
+                else if (menu.noCoolantSel.Checked)
                     Coolant = AcamCoolant.acamCoolNONE;
-                else if (menu.radioButton4.Checked)
+                else if (menu.throughToolSel.Checked)
                     Coolant = AcamCoolant.acamCoolTOOL;
 
                 if (menu.DialogResult == DialogResult.OK)

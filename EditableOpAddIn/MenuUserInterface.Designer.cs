@@ -31,14 +31,14 @@ namespace EditableOpAddIn
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.linesSel = new System.Windows.Forms.RadioButton();
             this.dotsSel = new System.Windows.Forms.RadioButton();
-            this.radioButton5 = new System.Windows.Forms.RadioButton();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.squaresSel = new System.Windows.Forms.RadioButton();
+            this.boundarySel = new System.Windows.Forms.CheckBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.zigzagSel = new System.Windows.Forms.CheckBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
-            this.checkBox3 = new System.Windows.Forms.CheckBox();
-            this.pictureBox4 = new System.Windows.Forms.PictureBox();
-            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.negativeSel = new System.Windows.Forms.CheckBox();
+            this.negativePicture = new System.Windows.Forms.PictureBox();
+            this.polylinesSel = new System.Windows.Forms.CheckBox();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.label1 = new System.Windows.Forms.Label();
             this.passoSel = new System.Windows.Forms.NumericUpDown();
@@ -53,39 +53,39 @@ namespace EditableOpAddIn
             this.label5 = new System.Windows.Forms.Label();
             this.MinDepSel = new System.Windows.Forms.NumericUpDown();
             this.label6 = new System.Windows.Forms.Label();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.toolNumberSel = new System.Windows.Forms.NumericUpDown();
             this.label7 = new System.Windows.Forms.Label();
-            this.numericUpDown2 = new System.Windows.Forms.NumericUpDown();
+            this.offsetNumberSel = new System.Windows.Forms.NumericUpDown();
             this.label8 = new System.Windows.Forms.Label();
-            this.numericUpDown3 = new System.Windows.Forms.NumericUpDown();
+            this.diameterSel = new System.Windows.Forms.NumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
-            this.numericUpDown4 = new System.Windows.Forms.NumericUpDown();
+            this.spindleSpeedSel = new System.Windows.Forms.NumericUpDown();
             this.label10 = new System.Windows.Forms.Label();
-            this.numericUpDown5 = new System.Windows.Forms.NumericUpDown();
+            this.cutFeedSel = new System.Windows.Forms.NumericUpDown();
             this.label11 = new System.Windows.Forms.Label();
-            this.numericUpDown6 = new System.Windows.Forms.NumericUpDown();
+            this.downFeedSel = new System.Windows.Forms.NumericUpDown();
             this.label12 = new System.Windows.Forms.Label();
-            this.numericUpDown7 = new System.Windows.Forms.NumericUpDown();
+            this.taperAngleSel = new System.Windows.Forms.NumericUpDown();
             this.label13 = new System.Windows.Forms.Label();
-            this.numericUpDown8 = new System.Windows.Forms.NumericUpDown();
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.totalDepthSel = new System.Windows.Forms.NumericUpDown();
+            this.depthChangedNote = new System.Windows.Forms.RichTextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton3 = new System.Windows.Forms.RadioButton();
-            this.radioButton4 = new System.Windows.Forms.RadioButton();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.floodSel = new System.Windows.Forms.RadioButton();
+            this.mistSel = new System.Windows.Forms.RadioButton();
+            this.noCoolantSel = new System.Windows.Forms.RadioButton();
+            this.throughToolSel = new System.Windows.Forms.RadioButton();
+            this.previewPicture = new System.Windows.Forms.PictureBox();
             this.label14 = new System.Windows.Forms.Label();
-            this.trackBar1 = new System.Windows.Forms.TrackBar();
+            this.brightnessSel = new System.Windows.Forms.TrackBar();
             this.label15 = new System.Windows.Forms.Label();
-            this.trackBar3 = new System.Windows.Forms.TrackBar();
+            this.contrastSel = new System.Windows.Forms.TrackBar();
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.negativePicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.passoSel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
@@ -94,24 +94,24 @@ namespace EditableOpAddIn
             ((System.ComponentModel.ISupportInitialize)(this.safeZsel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rapidZsel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MinDepSel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown6)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown7)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown8)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toolNumberSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.offsetNumberSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.diameterSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spindleSpeedSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cutFeedSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.downFeedSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taperAngleSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalDepthSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.previewPicture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.brightnessSel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contrastSel)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.linesSel);
             this.groupBox1.Controls.Add(this.dotsSel);
-            this.groupBox1.Controls.Add(this.radioButton5);
+            this.groupBox1.Controls.Add(this.squaresSel);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Size = new System.Drawing.Size(250, 100);
             this.groupBox1.Text = "Pattern";
@@ -132,19 +132,19 @@ namespace EditableOpAddIn
             this.dotsSel.Checked = true;
             this.dotsSel.Name = "dotsSel";
             // 
-            // radioButton5
+            // squaresSel
             // 
-            this.radioButton5.AutoSize = true;
-            this.radioButton5.Location = new System.Drawing.Point(10, 70);
-            this.radioButton5.Text = "Squares";
-            this.radioButton5.Name = "radioButton5";
+            this.squaresSel.AutoSize = true;
+            this.squaresSel.Location = new System.Drawing.Point(10, 70);
+            this.squaresSel.Text = "Squares";
+            this.squaresSel.Name = "squaresSel";
             // 
-            // checkBox1
+            // boundarySel
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(12, 122);
-            this.checkBox1.Text = "Boundary";
-            this.checkBox1.Name = "checkBox1";
+            this.boundarySel.AutoSize = true;
+            this.boundarySel.Location = new System.Drawing.Point(12, 122);
+            this.boundarySel.Text = "Boundary";
+            this.boundarySel.Name = "boundarySel";
             // 
             // pictureBox2
             // 
@@ -154,12 +154,12 @@ namespace EditableOpAddIn
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox2.Name = "pictureBox2";
             // 
-            // checkBox2
+            // zigzagSel
             // 
-            this.checkBox2.AutoSize = true;
-            this.checkBox2.Location = new System.Drawing.Point(12, 160);
-            this.checkBox2.Text = "Zigzag";
-            this.checkBox2.Name = "checkBox2";
+            this.zigzagSel.AutoSize = true;
+            this.zigzagSel.Location = new System.Drawing.Point(12, 160);
+            this.zigzagSel.Text = "Zigzag";
+            this.zigzagSel.Name = "zigzagSel";
             // 
             // pictureBox3
             // 
@@ -169,28 +169,28 @@ namespace EditableOpAddIn
             this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox3.Name = "pictureBox3";
             // 
-            // checkBox3
+            // negativeSel
             // 
-            this.checkBox3.AutoSize = true;
-            this.checkBox3.Location = new System.Drawing.Point(12, 198);
-            this.checkBox3.Text = "Negative";
-            this.checkBox3.Name = "checkBox3";
-            this.checkBox3.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.negativeSel.AutoSize = true;
+            this.negativeSel.Location = new System.Drawing.Point(12, 198);
+            this.negativeSel.Text = "Negative";
+            this.negativeSel.Name = "negativeSel";
+            this.negativeSel.CheckedChanged += new System.EventHandler(this.negativeSel_CheckedChanged);
             // 
-            // pictureBox4
+            // negativePicture
             // 
-            this.pictureBox4.Image = global::EditableOpAddIn.Properties.Resources.POSITIVE;
-            this.pictureBox4.Location = new System.Drawing.Point(230, 192);
-            this.pictureBox4.Size = new System.Drawing.Size(32, 32);
-            this.pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox4.Name = "pictureBox4";
+            this.negativePicture.Image = global::EditableOpAddIn.Properties.Resources.POSITIVE;
+            this.negativePicture.Location = new System.Drawing.Point(230, 192);
+            this.negativePicture.Size = new System.Drawing.Size(32, 32);
+            this.negativePicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.negativePicture.Name = "negativePicture";
             // 
-            // checkBox4
+            // polylinesSel
             // 
-            this.checkBox4.AutoSize = true;
-            this.checkBox4.Location = new System.Drawing.Point(12, 236);
-            this.checkBox4.Text = "Polylines";
-            this.checkBox4.Name = "checkBox4";
+            this.polylinesSel.AutoSize = true;
+            this.polylinesSel.Location = new System.Drawing.Point(12, 236);
+            this.polylinesSel.Text = "Polylines";
+            this.polylinesSel.Name = "polylinesSel";
             // 
             // pictureBox5
             // 
@@ -309,14 +309,14 @@ namespace EditableOpAddIn
             this.label6.Text = "Tool number";
             this.label6.Name = "label6";
             // 
-            // numericUpDown1
+            // toolNumberSel
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(395, 14);
-            this.numericUpDown1.Maximum = new decimal(new int[] {9999, 0, 0, 0});
-            this.numericUpDown1.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown1.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown1.Value = new decimal(new int[] {1, 0, 0, 0});
-            this.numericUpDown1.Name = "numericUpDown1";
+            this.toolNumberSel.Location = new System.Drawing.Point(395, 14);
+            this.toolNumberSel.Maximum = new decimal(new int[] {9999, 0, 0, 0});
+            this.toolNumberSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.toolNumberSel.Size = new System.Drawing.Size(110, 20);
+            this.toolNumberSel.Value = new decimal(new int[] {1, 0, 0, 0});
+            this.toolNumberSel.Name = "toolNumberSel";
             // 
             // label7
             // 
@@ -325,14 +325,14 @@ namespace EditableOpAddIn
             this.label7.Text = "Offset number";
             this.label7.Name = "label7";
             // 
-            // numericUpDown2
+            // offsetNumberSel
             // 
-            this.numericUpDown2.Location = new System.Drawing.Point(395, 44);
-            this.numericUpDown2.Maximum = new decimal(new int[] {9999, 0, 0, 0});
-            this.numericUpDown2.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown2.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown2.Value = new decimal(new int[] {1, 0, 0, 0});
-            this.numericUpDown2.Name = "numericUpDown2";
+            this.offsetNumberSel.Location = new System.Drawing.Point(395, 44);
+            this.offsetNumberSel.Maximum = new decimal(new int[] {9999, 0, 0, 0});
+            this.offsetNumberSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.offsetNumberSel.Size = new System.Drawing.Size(110, 20);
+            this.offsetNumberSel.Value = new decimal(new int[] {1, 0, 0, 0});
+            this.offsetNumberSel.Name = "offsetNumberSel";
             // 
             // label8
             // 
@@ -341,15 +341,15 @@ namespace EditableOpAddIn
             this.label8.Text = "Diameter";
             this.label8.Name = "label8";
             // 
-            // numericUpDown3
+            // diameterSel
             // 
-            this.numericUpDown3.DecimalPlaces = 3;
-            this.numericUpDown3.Location = new System.Drawing.Point(395, 74);
-            this.numericUpDown3.Maximum = new decimal(new int[] {1000, 0, 0, 0});
-            this.numericUpDown3.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown3.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown3.Value = new decimal(new int[] {1, 0, 0, 0});
-            this.numericUpDown3.Name = "numericUpDown3";
+            this.diameterSel.DecimalPlaces = 3;
+            this.diameterSel.Location = new System.Drawing.Point(395, 74);
+            this.diameterSel.Maximum = new decimal(new int[] {1000, 0, 0, 0});
+            this.diameterSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.diameterSel.Size = new System.Drawing.Size(110, 20);
+            this.diameterSel.Value = new decimal(new int[] {1, 0, 0, 0});
+            this.diameterSel.Name = "diameterSel";
             // 
             // label9
             // 
@@ -358,15 +358,15 @@ namespace EditableOpAddIn
             this.label9.Text = "Spindle speed";
             this.label9.Name = "label9";
             // 
-            // numericUpDown4
+            // spindleSpeedSel
             // 
-            this.numericUpDown4.Increment = new decimal(new int[] {100, 0, 0, 0});
-            this.numericUpDown4.Location = new System.Drawing.Point(395, 104);
-            this.numericUpDown4.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown4.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown4.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown4.Value = new decimal(new int[] {12000, 0, 0, 0});
-            this.numericUpDown4.Name = "numericUpDown4";
+            this.spindleSpeedSel.Increment = new decimal(new int[] {100, 0, 0, 0});
+            this.spindleSpeedSel.Location = new System.Drawing.Point(395, 104);
+            this.spindleSpeedSel.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
+            this.spindleSpeedSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.spindleSpeedSel.Size = new System.Drawing.Size(110, 20);
+            this.spindleSpeedSel.Value = new decimal(new int[] {12000, 0, 0, 0});
+            this.spindleSpeedSel.Name = "spindleSpeedSel";
             // 
             // label10
             // 
@@ -375,16 +375,16 @@ namespace EditableOpAddIn
             this.label10.Text = "Cut feed";
             this.label10.Name = "label10";
             // 
-            // numericUpDown5
+            // cutFeedSel
             // 
-            this.numericUpDown5.DecimalPlaces = 2;
-            this.numericUpDown5.Increment = new decimal(new int[] {100, 0, 0, 0});
-            this.numericUpDown5.Location = new System.Drawing.Point(395, 134);
-            this.numericUpDown5.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown5.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown5.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown5.Value = new decimal(new int[] {1000, 0, 0, 0});
-            this.numericUpDown5.Name = "numericUpDown5";
+            this.cutFeedSel.DecimalPlaces = 2;
+            this.cutFeedSel.Increment = new decimal(new int[] {100, 0, 0, 0});
+            this.cutFeedSel.Location = new System.Drawing.Point(395, 134);
+            this.cutFeedSel.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
+            this.cutFeedSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.cutFeedSel.Size = new System.Drawing.Size(110, 20);
+            this.cutFeedSel.Value = new decimal(new int[] {1000, 0, 0, 0});
+            this.cutFeedSel.Name = "cutFeedSel";
             // 
             // label11
             // 
@@ -393,16 +393,16 @@ namespace EditableOpAddIn
             this.label11.Text = "Down feed";
             this.label11.Name = "label11";
             // 
-            // numericUpDown6
+            // downFeedSel
             // 
-            this.numericUpDown6.DecimalPlaces = 2;
-            this.numericUpDown6.Increment = new decimal(new int[] {10, 0, 0, 0});
-            this.numericUpDown6.Location = new System.Drawing.Point(395, 164);
-            this.numericUpDown6.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
-            this.numericUpDown6.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown6.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown6.Value = new decimal(new int[] {200, 0, 0, 0});
-            this.numericUpDown6.Name = "numericUpDown6";
+            this.downFeedSel.DecimalPlaces = 2;
+            this.downFeedSel.Increment = new decimal(new int[] {10, 0, 0, 0});
+            this.downFeedSel.Location = new System.Drawing.Point(395, 164);
+            this.downFeedSel.Maximum = new decimal(new int[] {1000000, 0, 0, 0});
+            this.downFeedSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.downFeedSel.Size = new System.Drawing.Size(110, 20);
+            this.downFeedSel.Value = new decimal(new int[] {200, 0, 0, 0});
+            this.downFeedSel.Name = "downFeedSel";
             // 
             // label12
             // 
@@ -411,15 +411,15 @@ namespace EditableOpAddIn
             this.label12.Text = "Taper angle";
             this.label12.Name = "label12";
             // 
-            // numericUpDown7
+            // taperAngleSel
             // 
-            this.numericUpDown7.DecimalPlaces = 3;
-            this.numericUpDown7.Location = new System.Drawing.Point(395, 194);
-            this.numericUpDown7.Maximum = new decimal(new int[] {180, 0, 0, 0});
-            this.numericUpDown7.Minimum = new decimal(new int[] {0, 0, 0, 0});
-            this.numericUpDown7.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown7.Value = new decimal(new int[] {2, 0, 0, 0});
-            this.numericUpDown7.Name = "numericUpDown7";
+            this.taperAngleSel.DecimalPlaces = 3;
+            this.taperAngleSel.Location = new System.Drawing.Point(395, 194);
+            this.taperAngleSel.Maximum = new decimal(new int[] {180, 0, 0, 0});
+            this.taperAngleSel.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.taperAngleSel.Size = new System.Drawing.Size(110, 20);
+            this.taperAngleSel.Value = new decimal(new int[] {2, 0, 0, 0});
+            this.taperAngleSel.Name = "taperAngleSel";
             // 
             // label13
             // 
@@ -428,71 +428,71 @@ namespace EditableOpAddIn
             this.label13.Text = "Total depth";
             this.label13.Name = "label13";
             // 
-            // numericUpDown8
+            // totalDepthSel
             // 
-            this.numericUpDown8.DecimalPlaces = 3;
-            this.numericUpDown8.Location = new System.Drawing.Point(395, 224);
-            this.numericUpDown8.Maximum = new decimal(new int[] {100000, 0, 0, 0});
-            this.numericUpDown8.Minimum = new decimal(new int[] {100000, 0, 0, -2147483648});
-            this.numericUpDown8.Size = new System.Drawing.Size(110, 20);
-            this.numericUpDown8.Value = new decimal(new int[] {1, 0, 0, 0});
-            this.numericUpDown8.Name = "numericUpDown8";
+            this.totalDepthSel.DecimalPlaces = 3;
+            this.totalDepthSel.Location = new System.Drawing.Point(395, 224);
+            this.totalDepthSel.Maximum = new decimal(new int[] {100000, 0, 0, 0});
+            this.totalDepthSel.Minimum = new decimal(new int[] {100000, 0, 0, -2147483648});
+            this.totalDepthSel.Size = new System.Drawing.Size(110, 20);
+            this.totalDepthSel.Value = new decimal(new int[] {1, 0, 0, 0});
+            this.totalDepthSel.Name = "totalDepthSel";
             // 
-            // richTextBox1
+            // depthChangedNote
             // 
-            this.richTextBox1.Location = new System.Drawing.Point(290, 256);
-            this.richTextBox1.ReadOnly = true;
-            this.richTextBox1.Size = new System.Drawing.Size(215, 50);
-            this.richTextBox1.Text = "";
-            this.richTextBox1.Name = "richTextBox1";
+            this.depthChangedNote.Location = new System.Drawing.Point(290, 256);
+            this.depthChangedNote.ReadOnly = true;
+            this.depthChangedNote.Size = new System.Drawing.Size(215, 50);
+            this.depthChangedNote.Text = "";
+            this.depthChangedNote.Name = "depthChangedNote";
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.radioButton1);
-            this.groupBox2.Controls.Add(this.radioButton2);
-            this.groupBox2.Controls.Add(this.radioButton3);
-            this.groupBox2.Controls.Add(this.radioButton4);
+            this.groupBox2.Controls.Add(this.floodSel);
+            this.groupBox2.Controls.Add(this.mistSel);
+            this.groupBox2.Controls.Add(this.noCoolantSel);
+            this.groupBox2.Controls.Add(this.throughToolSel);
             this.groupBox2.Location = new System.Drawing.Point(290, 316);
             this.groupBox2.Size = new System.Drawing.Size(215, 125);
             this.groupBox2.Text = "Coolant";
             this.groupBox2.Name = "groupBox2";
             // 
-            // radioButton1
+            // floodSel
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(10, 20);
-            this.radioButton1.Text = "Flood";
-            this.radioButton1.Checked = true;
-            this.radioButton1.Name = "radioButton1";
+            this.floodSel.AutoSize = true;
+            this.floodSel.Location = new System.Drawing.Point(10, 20);
+            this.floodSel.Text = "Flood";
+            this.floodSel.Checked = true;
+            this.floodSel.Name = "floodSel";
             // 
-            // radioButton2
+            // mistSel
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(10, 45);
-            this.radioButton2.Text = "Mist";
-            this.radioButton2.Name = "radioButton2";
+            this.mistSel.AutoSize = true;
+            this.mistSel.Location = new System.Drawing.Point(10, 45);
+            this.mistSel.Text = "Mist";
+            this.mistSel.Name = "mistSel";
             // 
-            // radioButton3
+            // noCoolantSel
             // 
-            this.radioButton3.AutoSize = true;
-            this.radioButton3.Location = new System.Drawing.Point(10, 70);
-            this.radioButton3.Text = "None";
-            this.radioButton3.Name = "radioButton3";
+            this.noCoolantSel.AutoSize = true;
+            this.noCoolantSel.Location = new System.Drawing.Point(10, 70);
+            this.noCoolantSel.Text = "None";
+            this.noCoolantSel.Name = "noCoolantSel";
             // 
-            // radioButton4
+            // throughToolSel
             // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new System.Drawing.Point(10, 95);
-            this.radioButton4.Text = "Through tool";
-            this.radioButton4.Name = "radioButton4";
+            this.throughToolSel.AutoSize = true;
+            this.throughToolSel.Location = new System.Drawing.Point(10, 95);
+            this.throughToolSel.Text = "Through tool";
+            this.throughToolSel.Name = "throughToolSel";
             // 
-            // pictureBox1
+            // previewPicture
             // 
-            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox1.Location = new System.Drawing.Point(530, 12);
-            this.pictureBox1.Size = new System.Drawing.Size(300, 300);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox1.Name = "pictureBox1";
+            this.previewPicture.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.previewPicture.Location = new System.Drawing.Point(530, 12);
+            this.previewPicture.Size = new System.Drawing.Size(300, 300);
+            this.previewPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.previewPicture.Name = "previewPicture";
             // 
             // label14
             // 
@@ -501,16 +501,16 @@ namespace EditableOpAddIn
             this.label14.Text = "Brightness";
             this.label14.Name = "label14";
             // 
-            // trackBar1
+            // brightnessSel
             // 
-            this.trackBar1.Location = new System.Drawing.Point(610, 322);
-            this.trackBar1.Maximum = 100;
-            this.trackBar1.Minimum = 0;
-            this.trackBar1.Size = new System.Drawing.Size(220, 45);
-            this.trackBar1.TickFrequency = 10;
-            this.trackBar1.Value = 50;
-            this.trackBar1.Name = "trackBar1";
-            this.trackBar1.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            this.brightnessSel.Location = new System.Drawing.Point(610, 322);
+            this.brightnessSel.Maximum = 100;
+            this.brightnessSel.Minimum = 0;
+            this.brightnessSel.Size = new System.Drawing.Size(220, 45);
+            this.brightnessSel.TickFrequency = 10;
+            this.brightnessSel.Value = 50;
+            this.brightnessSel.Name = "brightnessSel";
+            this.brightnessSel.ValueChanged += new System.EventHandler(this.brightnessSel_ValueChanged);
             // 
             // label15
             // 
@@ -519,16 +519,16 @@ namespace EditableOpAddIn
             this.label15.Text = "Contrast";
             this.label15.Name = "label15";
             // 
-            // trackBar3
+            // contrastSel
             // 
-            this.trackBar3.Location = new System.Drawing.Point(610, 372);
-            this.trackBar3.Maximum = 100;
-            this.trackBar3.Minimum = 0;
-            this.trackBar3.Size = new System.Drawing.Size(220, 45);
-            this.trackBar3.TickFrequency = 10;
-            this.trackBar3.Value = 50;
-            this.trackBar3.Name = "trackBar3";
-            this.trackBar3.ValueChanged += new System.EventHandler(this.trackBar3_ValueChanged);
+            this.contrastSel.Location = new System.Drawing.Point(610, 372);
+            this.contrastSel.Maximum = 100;
+            this.contrastSel.Minimum = 0;
+            this.contrastSel.Size = new System.Drawing.Size(220, 45);
+            this.contrastSel.TickFrequency = 10;
+            this.contrastSel.Value = 50;
+            this.contrastSel.Name = "contrastSel";
+            this.contrastSel.ValueChanged += new System.EventHandler(this.contrastSel_ValueChanged);
             // 
             // button1
             // 
@@ -555,28 +555,28 @@ namespace EditableOpAddIn
             this.ClientSize = new System.Drawing.Size(842, 457);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.button2);
-            this.Controls.Add(this.trackBar3);
+            this.Controls.Add(this.contrastSel);
             this.Controls.Add(this.label15);
-            this.Controls.Add(this.trackBar1);
+            this.Controls.Add(this.brightnessSel);
             this.Controls.Add(this.label14);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.previewPicture);
             this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.richTextBox1);
-            this.Controls.Add(this.numericUpDown8);
+            this.Controls.Add(this.depthChangedNote);
+            this.Controls.Add(this.totalDepthSel);
             this.Controls.Add(this.label13);
-            this.Controls.Add(this.numericUpDown7);
+            this.Controls.Add(this.taperAngleSel);
             this.Controls.Add(this.label12);
-            this.Controls.Add(this.numericUpDown6);
+            this.Controls.Add(this.downFeedSel);
             this.Controls.Add(this.label11);
-            this.Controls.Add(this.numericUpDown5);
+            this.Controls.Add(this.cutFeedSel);
             this.Controls.Add(this.label10);
-            this.Controls.Add(this.numericUpDown4);
+            this.Controls.Add(this.spindleSpeedSel);
             this.Controls.Add(this.label9);
-            this.Controls.Add(this.numericUpDown3);
+            this.Controls.Add(this.diameterSel);
             this.Controls.Add(this.label8);
-            this.Controls.Add(this.numericUpDown2);
+            this.Controls.Add(this.offsetNumberSel);
             this.Controls.Add(this.label7);
-            this.Controls.Add(this.numericUpDown1);
+            this.Controls.Add(this.toolNumberSel);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.MinDepSel);
             this.Controls.Add(this.label5);
@@ -591,13 +591,13 @@ namespace EditableOpAddIn
             this.Controls.Add(this.passoSel);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.pictureBox5);
-            this.Controls.Add(this.checkBox4);
-            this.Controls.Add(this.pictureBox4);
-            this.Controls.Add(this.checkBox3);
+            this.Controls.Add(this.polylinesSel);
+            this.Controls.Add(this.negativePicture);
+            this.Controls.Add(this.negativeSel);
             this.Controls.Add(this.pictureBox3);
-            this.Controls.Add(this.checkBox2);
+            this.Controls.Add(this.zigzagSel);
             this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.boundarySel);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -606,7 +606,7 @@ namespace EditableOpAddIn
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.negativePicture)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.passoSel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).EndInit();
@@ -615,17 +615,17 @@ namespace EditableOpAddIn
             ((System.ComponentModel.ISupportInitialize)(this.safeZsel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rapidZsel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.MinDepSel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown6)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown7)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown8)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toolNumberSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.offsetNumberSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.diameterSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spindleSpeedSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cutFeedSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.downFeedSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taperAngleSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalDepthSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.previewPicture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.brightnessSel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contrastSel)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);
@@ -640,14 +640,14 @@ namespace EditableOpAddIn
         private System.Windows.Forms.GroupBox groupBox1;
         public System.Windows.Forms.RadioButton linesSel;
         public System.Windows.Forms.RadioButton dotsSel;
-        public System.Windows.Forms.RadioButton radioButton5;
-        public System.Windows.Forms.CheckBox checkBox1;
+        public System.Windows.Forms.RadioButton squaresSel;
+        public System.Windows.Forms.CheckBox boundarySel;
         private System.Windows.Forms.PictureBox pictureBox2;
-        public System.Windows.Forms.CheckBox checkBox2;
+        public System.Windows.Forms.CheckBox zigzagSel;
         private System.Windows.Forms.PictureBox pictureBox3;
-        public System.Windows.Forms.CheckBox checkBox3;
-        private System.Windows.Forms.PictureBox pictureBox4;
-        public System.Windows.Forms.CheckBox checkBox4;
+        public System.Windows.Forms.CheckBox negativeSel;
+        private System.Windows.Forms.PictureBox negativePicture;
+        public System.Windows.Forms.CheckBox polylinesSel;
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.Label label1;
         public System.Windows.Forms.NumericUpDown passoSel;
@@ -662,32 +662,32 @@ namespace EditableOpAddIn
         private System.Windows.Forms.Label label5;
         public System.Windows.Forms.NumericUpDown MinDepSel;
         private System.Windows.Forms.Label label6;
-        public System.Windows.Forms.NumericUpDown numericUpDown1;
+        public System.Windows.Forms.NumericUpDown toolNumberSel;
         private System.Windows.Forms.Label label7;
-        public System.Windows.Forms.NumericUpDown numericUpDown2;
+        public System.Windows.Forms.NumericUpDown offsetNumberSel;
         private System.Windows.Forms.Label label8;
-        public System.Windows.Forms.NumericUpDown numericUpDown3;
+        public System.Windows.Forms.NumericUpDown diameterSel;
         private System.Windows.Forms.Label label9;
-        public System.Windows.Forms.NumericUpDown numericUpDown4;
+        public System.Windows.Forms.NumericUpDown spindleSpeedSel;
         private System.Windows.Forms.Label label10;
-        public System.Windows.Forms.NumericUpDown numericUpDown5;
+        public System.Windows.Forms.NumericUpDown cutFeedSel;
         private System.Windows.Forms.Label label11;
-        public System.Windows.Forms.NumericUpDown numericUpDown6;
+        public System.Windows.Forms.NumericUpDown downFeedSel;
         private System.Windows.Forms.Label label12;
-        public System.Windows.Forms.NumericUpDown numericUpDown7;
+        public System.Windows.Forms.NumericUpDown taperAngleSel;
         private System.Windows.Forms.Label label13;
-        public System.Windows.Forms.NumericUpDown numericUpDown8;
-        public System.Windows.Forms.RichTextBox richTextBox1;
+        public System.Windows.Forms.NumericUpDown totalDepthSel;
+        public System.Windows.Forms.RichTextBox depthChangedNote;
         private System.Windows.Forms.GroupBox groupBox2;
-        public System.Windows.Forms.RadioButton radioButton1;
-        public System.Windows.Forms.RadioButton radioButton2;
-        public System.Windows.Forms.RadioButton radioButton3;
-        public System.Windows.Forms.RadioButton radioButton4;
-        public System.Windows.Forms.PictureBox pictureBox1;
+        public System.Windows.Forms.RadioButton floodSel;
+        public System.Windows.Forms.RadioButton mistSel;
+        public System.Windows.Forms.RadioButton noCoolantSel;
+        public System.Windows.Forms.RadioButton throughToolSel;
+        public System.Windows.Forms.PictureBox previewPicture;
         private System.Windows.Forms.Label label14;
-        public System.Windows.Forms.TrackBar trackBar1;
+        public System.Windows.Forms.TrackBar brightnessSel;
         private System.Windows.Forms.Label label15;
-        public System.Windows.Forms.TrackBar trackBar3;
+        public System.Windows.Forms.TrackBar contrastSel;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
     }

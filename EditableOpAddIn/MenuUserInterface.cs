@@ -54,7 +54,7 @@ namespace EditableOpAddIn
             }//end if
 
             Bitmap source = Bmp;
-            double scale = Math.Min((double)pictureBox1.Width / Bmp.Width, (double)pictureBox1.Height / Bmp.Height);
+            double scale = Math.Min((double)previewPicture.Width / Bmp.Width, (double)previewPicture.Height / Bmp.Height);
             if (scale < 1)
             {
                 source = new Bitmap(Bmp, new Size(Math.Max(1, (int)(Bmp.Width * scale)), Math.Max(1, (int)(Bmp.Height * scale))));
@@ -70,30 +70,30 @@ namespace EditableOpAddIn
             gray.Dispose();
             bright.Dispose();
 
-            Image old = pictureBox1.Image;
-            pictureBox1.Image = preview;
+            Image old = previewPicture.Image;
+            previewPicture.Image = preview;
             if (old != null)
             {
                 old.Dispose();
             }//end if
         }//end UpdatePreview()
 
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void brightnessSel_ValueChanged(object sender, EventArgs e)
         {
-            brightValuesingle = (trackBar1.Value - 50) / 50f;
+            brightValuesingle = (brightnessSel.Value - 50) / 50f;
             UpdatePreview();
-        }//end trackBar1_ValueChanged()
+        }//end brightnessSel_ValueChanged()
 
-        private void trackBar3_ValueChanged(object sender, EventArgs e)
+        private void contrastSel_ValueChanged(object sender, EventArgs e)
         {
-            contrastValuesingle = (trackBar3.Value - 50) / 50f;
+            contrastValuesingle = (contrastSel.Value - 50) / 50f;
             UpdatePreview();
-        }//end trackBar3_ValueChanged()
+        }//end contrastSel_ValueChanged()
 
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
+        private void negativeSel_CheckedChanged(object sender, EventArgs e)
         {
-            pictureBox4.Image = checkBox3.Checked ? Properties.Resources.NEGATIVE : Properties.Resources.POSITIVE;
-        }//end checkBox3_CheckedChanged()
+            negativePicture.Image = negativeSel.Checked ? Properties.Resources.NEGATIVE : Properties.Resources.POSITIVE;
+        }//end negativeSel_CheckedChanged()
 
     }//end class
 }//end namespace EditableOpAddIn

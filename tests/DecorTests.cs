@@ -112,14 +112,14 @@ namespace Tests
         public static Action<MenuUserInterface> Set(string pattern = "lines", bool negative = false, bool polylines = false, bool zigzag = false,
             decimal depth = 2, decimal minDepth = 0, decimal angle = 0, bool boundary = false, decimal step = 1) => m =>
         {
-            (pattern == "lines" ? m.linesSel : pattern == "dots" ? m.dotsSel : m.radioButton5).Checked = true;
-            m.checkBox3.Checked = negative;
-            m.checkBox4.Checked = polylines;
-            m.checkBox2.Checked = zigzag;
-            m.checkBox1.Checked = boundary;
+            (pattern == "lines" ? m.linesSel : pattern == "dots" ? m.dotsSel : m.squaresSel).Checked = true;
+            m.negativeSel.Checked = negative;
+            m.polylinesSel.Checked = polylines;
+            m.zigzagSel.Checked = zigzag;
+            m.boundarySel.Checked = boundary;
             m.angleSel.Value = angle;
             m.passoSel.Value = step; // recomputes the total depth: set it after
-            m.numericUpDown8.Value = depth;
+            m.totalDepthSel.Value = depth;
             m.MinDepSel.Value = minDepth;
         };
 
@@ -212,7 +212,7 @@ namespace Tests
                     Rig.Set()(m);
                     m.safeZsel.Value = 7;
                     m.rapidZsel.Value = 4;
-                    m.radioButton3.Checked = true;
+                    m.noCoolantSel.Checked = true;
                 });
 
                 HostPath toolPath = Assert.Single(op.ToolPaths);
@@ -304,7 +304,7 @@ namespace Tests
             {
                 HostMillData op = rig.Make(Rig.Set());
                 Dictionary<string, object> before = Rig.Copy(op);
-                rig.Edit(op, m => { Rig.Set("dots", negative: true)(m); m.radioButton3.Checked = true; }, ok: false);
+                rig.Edit(op, m => { Rig.Set("dots", negative: true)(m); m.noCoolantSel.Checked = true; }, ok: false);
 
                 rig.Update(op);
 
@@ -324,8 +324,8 @@ namespace Tests
 
                 Assert.Equal(0, rig.App.ChangeTool(op, rig.App.Tools[0]));
                 object[] shown = null;
-                rig.Edit(op, m => shown = new object[] { m.numericUpDown1.Value, m.numericUpDown2.Value, m.numericUpDown7.Value,
-                    m.numericUpDown5.Value, m.numericUpDown6.Value, m.numericUpDown4.Value, m.radioButton2.Checked });
+                rig.Edit(op, m => shown = new object[] { m.toolNumberSel.Value, m.offsetNumberSel.Value, m.taperAngleSel.Value,
+                    m.cutFeedSel.Value, m.downFeedSel.Value, m.spindleSpeedSel.Value, m.mistSel.Checked });
 
                 Assert.Equal(new object[] { 1m, 1m, 15m, 1200m, 300m, 18000m, true }, shown);
                 Assert.Equal(new object[] { 1200f, 300f, 18000f, 1, AcamCoolant.acamCoolMIST, "V-Bit 30" },
