@@ -1,4 +1,5 @@
 namespace CyroMex {
+    using System.Runtime.InteropServices;
     public enum AcamCoolant {
         acamCoolNONE = 0,
         acamCoolMIST = 1,
@@ -814,5 +815,14 @@ namespace CyroMex {
     public enum AcamView {
     }
     public enum AcamWindow {
+    }
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FRestricted)]
+    public enum acamGrooveROUGH {
+        
+        acamGrooveROUGHNone = 0,
+        
+        acamGrooveROUGHSingle = 1,
+        
+        acamGrooveROUGHMulti = 2,
     }
 }

@@ -72,14 +72,4 @@ namespace CyroMex {
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Workpiece Item([In()] int Index);
     }
-    
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FRestricted)]
-    public enum acamGrooveROUGH {
-        
-        acamGrooveROUGHNone = 0,
-        
-        acamGrooveROUGHSingle = 1,
-        
-        acamGrooveROUGHMulti = 2,
-    }
 }
