@@ -6,23 +6,6 @@ using System.Collections;
 namespace CyroMex
 {
     #pragma warning disable 1591 // Ignore missing XML comment warnings
-    [Guid("B5934220-26A2-4D85-ABE4-A0F5BD0D3EAE")]
-    [DefaultMember("Item")]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComImport()]
-    public class DrawingsClass : IDrawings
-    {
-        [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Drawing Item([In] int Index);
-        [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short)1)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern IEnumerator GetEnumerator();
-    }
-
     [Guid("A6185F83-45D5-11D2-9868-00104B4AF281")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -121,59 +104,6 @@ namespace CyroMex
         public virtual extern double StartYL { get; }
         public virtual extern double EndXL { get; }
         public virtual extern double EndYL { get; }
-    }
-
-    [ClassInterface(ClassInterfaceType.None)]
-    [DefaultMember("Item")]
-    [Guid("9F4323F1-A87B-11D2-9917-00104B4AF281")]
-    [ComImport()]
-    public class ElementsClass : IElements
-    {
-        [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Element Item([In] int Index);
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short)1)]
-        [DispId(-4)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern IEnumerator GetEnumerator();
-    }
-
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComImport()]
-    [Guid("1BCB8441-CF13-11D2-B4BA-00C0DF227F4A")]
-    public class FastGeometryClass : IFastGeometry
-    {
-        [DispId(1)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void KnownArc([In] double Radius, [In] bool CW, [In, MarshalAs(UnmanagedType.Struct), Optional] object XCenter, [In, MarshalAs(UnmanagedType.Struct), Optional] object YCenter, [In, MarshalAs(UnmanagedType.Struct), Optional] object DirIn, [In, MarshalAs(UnmanagedType.Struct), Optional] object DirOut);
-        [DispId(2)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void LineToLineBlend([In] double Radius, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(3)]
-        public virtual extern void LineToLineChamfer([In] double Dist1, [In] double Dist2, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(4)]
-        public virtual extern void ArcToArc([In] double Radius, [In] bool CW, [In] bool Over180);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(5)]
-        public virtual extern void LineToArc([In] double Radius, [In] bool CW, [In] bool Over180, [In] double LineDirection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object XPointOnLine, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YPointOnLine);
-        [DispId(6)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void ArcToLine([In] double Radius, [In] bool CW, [In] bool Over180, [In] double LineDirection);
-        [DispId(7)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void Point([In, Optional, MarshalAs(UnmanagedType.Struct)] object XIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object YIntersection, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirIn, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DirOut, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Length, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Choice);
-        [DispId(8)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Path CloseAndFinish();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [DispId(9)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Path Finish([In, Optional, MarshalAs(UnmanagedType.Struct)] object EndDirection);
     }
     #pragma warning restore 1591
 }

@@ -8,59 +8,6 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [Guid("220E23EE-5053-4F13-AD98-B0AA6D285C7E"), TypeLibType((short) 0x12c0), DefaultMember("Item")]
-    [ComImport]
-    public interface IMDUToolStations : IEnumerable
-    {
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        new IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
-        MDUToolStation Item([In] int Index);
-    }
-
-    [ComImport, TypeLibType((short) 0x10c0), Guid("2943E4E6-6AD8-470D-88FD-58EC735C529F")]
-    public interface IMachineComponent
-    {
-        [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
-        int GetAttributeCount();
-        [return: MarshalAs(UnmanagedType.BStr)][DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
-        string GetAttributeName([In] int Index);
-        [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
-        void DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
-    }
-
-    [ComImport, Guid("BC65161F-F3B7-4558-ACA3-33C561ED9D8A"), TypeLibType((short) 0x10c0), DefaultMember("Item")]
-    public interface IMachineComponents : IEnumerable
-    {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        new IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
-        MachineComponent Item([In] int Index);
-    }
-
-    [ComImport, TypeLibType((short) 0x10c0), Guid("DED8D23F-2F81-4E8F-8C87-2567B7747552")]
-    public interface IMachineConfiguration
-    {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
-        void SetCardanicAxis([In] double X1, [In] double Y1, [In] double Z1, [In] double X2, [In] double Y2, [In] double Z2);
-        [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
-        void AddSlaveHeadPosition([In] double X, [In] double Y, [In] double Z);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
-        void ClearSlaveHeadPositions();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)]
-        AcamMCAxis GetPrimaryAxis();
-    }
-
-    [TypeLibType((short) 0x10c0), Guid("7510A510-7DAC-11D2-98CC-00104B4AF281"), DefaultMember("Item")]
-    [ComImport]
-    public interface IMaterials : IEnumerable
-    {
-        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
-        new IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
-        Material Item([In] int Index);
-    }
-
     [Guid("CBA3E9D6-4A22-11D2-9874-00104B4AF281"), TypeLibType((short) 0x10c0), ComImport]
     public interface IMillData
     {
