@@ -74,11 +74,11 @@ namespace CyroMex
         public virtual extern void GetDirection([In] double XP, [In] double YP, out double XDir, out double YDir, out double ZDir);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x40c)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void SetStartPoint([In] double X, [In] double Y, [In] double Z);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x40d)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void SetEndPoint([In] double X, [In] double Y, [In] double Z);
         [DispId(0x40f)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("88A2FF74-4309-11D2-9861-00104B4AF281"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("88A2FF74-4309-11D2-9861-00104B4AF281"), TypeLibType(0x10d0)]
     public interface IAlphaCamApp
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]

@@ -8,9 +8,9 @@ namespace CyroMex {
     [ComImport]
     [DefaultMember("Item")]
     [Guid("A5461983-0C43-4A40-9C99-BCB65271294F")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IAlphacamObjects : IEnumerable {
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(1)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using System.Reflection;
 namespace CyroMex {
     [ComImport]
     [Guid("61EEB91B-A400-4579-B20E-D2DA9FF865CF")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IClamp {
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,12 +6,12 @@ using System.Reflection;
 
 namespace CyroMex {
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("D785C78E-A86C-4F70-B304-E332A46C25E4")]
     [DefaultMember("Item")]
     public interface IClamps : IEnumerable {
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();

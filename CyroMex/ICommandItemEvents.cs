@@ -7,7 +7,7 @@ using System.Reflection;
 namespace CyroMex {
     [ComImport]
     [Guid("2AFB8D37-E60B-474D-A203-12A2E192A108")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ICommandItemEvents {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]

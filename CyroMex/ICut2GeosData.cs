@@ -7,7 +7,7 @@ using System.Reflection;
 namespace CyroMex {
     [ComImport]
     [Guid("FDC0A3D7-3637-4C53-B086-6D5626EEF7F3")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ICut2GeosData {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]

@@ -7,7 +7,7 @@ using System.Reflection;
 namespace CyroMex {
     [ComImport]
     [Guid("0691D8C6-4AE8-11D2-9876-00104B4AF281")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IDimension {
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]

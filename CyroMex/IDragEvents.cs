@@ -7,7 +7,7 @@ using System.Reflection;
 namespace CyroMex {
     [ComImport]
     [Guid("2305DF30-7966-11D2-829E-0060085800A1")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(4304)]
     public interface IDragEvents {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]

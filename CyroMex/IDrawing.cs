@@ -3,7 +3,7 @@ namespace CyroMex {
 	using System;
 	
 	
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(4288)]
 	[System.Runtime.InteropServices.Guid("1A172592-4565-11D2-9866-00104B4AF281")]
 	[System.Runtime.InteropServices.ComImport()]
 	public interface IDrawing {
@@ -323,7 +323,7 @@ namespace CyroMex {
 	    short SaveIgesFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] bool VisibleOnly, [System.Runtime.InteropServices.InAttribute()] CyroMex.AcamUnits Units);
 
 	    [System.Runtime.InteropServices.DispId(114)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    void Init3DPane(out int Left, out int Top, out int Right, out int Bottom, out int Hwnd);
 
 	    [System.Runtime.InteropServices.DispId(118)]
@@ -457,12 +457,12 @@ namespace CyroMex {
 	    void CreateSurfaceTriCornerFillet([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CyroMex.Surface Surface1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CyroMex.Surface Surface2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CyroMex.Surface Surface3, [System.Runtime.InteropServices.InAttribute()] double Start1X, [System.Runtime.InteropServices.InAttribute()] double Start1Y, [System.Runtime.InteropServices.InAttribute()] double Start1Z, [System.Runtime.InteropServices.InAttribute()] double Start2X, [System.Runtime.InteropServices.InAttribute()] double Start2Y, [System.Runtime.InteropServices.InAttribute()] double Start2Z, [System.Runtime.InteropServices.InAttribute()] double Start3X, [System.Runtime.InteropServices.InAttribute()] double Start3Y, [System.Runtime.InteropServices.InAttribute()] double Start3Z, [System.Runtime.InteropServices.InAttribute()] double Radius, [System.Runtime.InteropServices.InAttribute()] double StepLength);
 
 	    [System.Runtime.InteropServices.DispId(160)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.Operations get_OperationsForTurret([System.Runtime.InteropServices.InAttribute()] CyroMex.AcamLatheTurret Turret, [System.Runtime.InteropServices.InAttribute()] CyroMex.AcamLatheStation Station);
 
 	    [System.Runtime.InteropServices.DispId(161)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.WorkPlane CreateWorkPlaneDeveloped([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CyroMex.Element LineElem);
 
@@ -609,16 +609,16 @@ namespace CyroMex {
 	    void ClampsSetInitialPositions();
 
 	    [System.Runtime.InteropServices.DispId(233)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.WorkPlane CreateWorkPlaneSubSpindle();
 
 	    [System.Runtime.InteropServices.DispId(234)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    void SetSubSpindleShift([System.Runtime.InteropServices.InAttribute()] double ZShift);
 
 	    [System.Runtime.InteropServices.DispId(235)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.WorkPlane GetSubSpindleWorkPlane();
 
@@ -726,7 +726,7 @@ namespace CyroMex {
 	    void OutputNCEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] CyroMex.AcamOutNc OutputTo, [System.Runtime.InteropServices.InAttribute()] bool VisibleOnly, [System.Runtime.InteropServices.InAttribute()] bool ShowErrors);
 
 	    [System.Runtime.InteropServices.DispId(294)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 	    CyroMex.MultiDrillUnit OpenMultiDrillUnit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 
@@ -784,7 +784,7 @@ namespace CyroMex {
 	    void SetSimulationSpeed([System.Runtime.InteropServices.InAttribute()] float Speed);
 
 	    [System.Runtime.InteropServices.DispId(314)]
-	    [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1)))]
+	    [System.Runtime.InteropServices.TypeLibFunc(1)]
 	    void OutputSimulationDiskGuardVectors([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string OutFileName, [System.Runtime.InteropServices.InAttribute()] bool BlockSimulator);
 
 	    [System.Runtime.InteropServices.DispId(315)]

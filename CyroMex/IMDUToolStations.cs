@@ -8,7 +8,7 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [Guid("220E23EE-5053-4F13-AD98-B0AA6D285C7E"), TypeLibType((short) 0x12c0), DefaultMember("Item")]
+    [Guid("220E23EE-5053-4F13-AD98-B0AA6D285C7E"), TypeLibType(0x12c0), DefaultMember("Item")]
     [ComImport]
     public interface IMDUToolStations : IEnumerable
     {

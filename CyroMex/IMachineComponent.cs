@@ -8,7 +8,7 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("2943E4E6-6AD8-470D-88FD-58EC735C529F")]
+    [ComImport, TypeLibType(0x10c0), Guid("2943E4E6-6AD8-470D-88FD-58EC735C529F")]
     public interface IMachineComponent
     {
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]

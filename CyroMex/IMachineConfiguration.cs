@@ -8,7 +8,7 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("DED8D23F-2F81-4E8F-8C87-2567B7747552")]
+    [ComImport, TypeLibType(0x10c0), Guid("DED8D23F-2F81-4E8F-8C87-2567B7747552")]
     public interface IMachineConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]

@@ -8,7 +8,7 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [TypeLibType((short) 0x10c0), Guid("7510A510-7DAC-11D2-98CC-00104B4AF281"), DefaultMember("Item")]
+    [TypeLibType(0x10c0), Guid("7510A510-7DAC-11D2-98CC-00104B4AF281"), DefaultMember("Item")]
     [ComImport]
     public interface IMaterials : IEnumerable
     {

@@ -8,7 +8,7 @@ namespace CyroMex
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [Guid("CBA3E9D6-4A22-11D2-9874-00104B4AF281"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("CBA3E9D6-4A22-11D2-9874-00104B4AF281"), TypeLibType(0x10c0), ComImport]
     public interface IMillData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30)][return: MarshalAs(UnmanagedType.Interface)]

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace CyroMex{
-    [ComImport, Guid("995E5092-462D-11D2-9869-00104B4AF281"), TypeLibType((short) 4288)]
+    [ComImport, Guid("995E5092-462D-11D2-9869-00104B4AF281"), TypeLibType(4288)]
     public interface IPath
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -112,9 +112,9 @@ namespace CyroMex{
         bool TestIntersectPath([In, MarshalAs(UnmanagedType.Interface)] Path Path2, [In] double XShift2, [In] double YShift2);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x37)]
         bool IsPointInside([In] double X, [In] double Y);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x38)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x38)]
         bool PrepareNestToolPath();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x39)]
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x39)]
         void ResetCloneFlags();
         [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void AddPath([In, MarshalAs(UnmanagedType.Interface)] Path Path2);
@@ -157,7 +157,7 @@ namespace CyroMex{
         [DispId(0x4e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Bridge([In, MarshalAs(UnmanagedType.Interface)] Path Path2, [In] double X1, [In] double Y1, [In] double X2, [In] double Y2, [In] double BridgeWidth);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4f)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4f)]
         LaserData GetLaserData();
         [DispId(0x51), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int GetAttributeCount();
@@ -187,9 +187,9 @@ namespace CyroMex{
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x62)]
         void FitLinesAndArcs([In] double ChordTolerance, [In] double MaximumRadius);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x63)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(0x63)]
         Path CreateLatheBelowCLPath();
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65)]
         void SetLaserData([In, MarshalAs(UnmanagedType.Interface)] LaserData LD);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69)]
         void DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
@@ -199,14 +199,14 @@ namespace CyroMex{
         void EliminatePoints([In] double ChordTolerance);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x72)]
         void Set3DApproach([In] Acam3DApproachMethod Method, [In] Acam3DApproachSlope Slope, [In] double ApproachAngle, [In] double ApproachPitch, [In] double HoleDiaMultiplier, [In] double ZigZagLength, [In] bool CW);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x73)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x73)]
         bool SetPanel([In] double TopZ, [In] double BottomZ);
         [DispId(0x74), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReplaceElements([In, MarshalAs(UnmanagedType.Interface)] Path Path2);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x75)]
         void SaveForUndo();
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc((short) 1), DispId(0x76), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(1), DispId(0x76), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         WireData GetWireData();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(120)]
@@ -218,7 +218,7 @@ namespace CyroMex{
         [DispId(0x7c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FilletBubble([In] double Radius);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7e), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7e), TypeLibFunc(1)]
         TurnData GetTurnData();
         [DispId(0x7f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Delete();
@@ -268,7 +268,7 @@ namespace CyroMex{
         bool ConvertTo2D([In] double dTolerance);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x97)]
         bool SetMaterialWithType([In] double TopZ, [In] double BottomZ, [In] AcamStockType MaterialType);
-        [DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
         bool SetMaterialWithTypeAndSpindle([In] double TopZ, [In] double BottomZ, [In] AcamStockType MaterialType, [In] AcamSpindleType SpindleType);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x99)]
         void CreateFastGeometryData([In] bool DiscardTurns);
@@ -300,7 +300,7 @@ namespace CyroMex{
         void SetDashAndGapLengths([In] double DashLength, [In] double GapLength);
         [DispId(0xab), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetDashAndGapLengths(out double DashLength, out double GapLength);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xac)]
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xac)]
         bool PrepareNestToolPath2();
         [DispId(0xad), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         AcamMCCompStartPoint ValidElementPointForMCCompEx([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.Interface)] Element Element, [In] double ToolDiameter);

@@ -2,7 +2,7 @@ namespace CyroMex {
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("FEF0652E-2941-49DB-A374-EE59BBF8CD7C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPostSimulation {

@@ -1,7 +1,7 @@
 namespace CyroMex {
     using System.Runtime.InteropServices;
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     [System.Runtime.InteropServices.GuidAttribute("E4168E30-1627-4076-BADE-06B5713B3FF3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IR2V {

@@ -1,7 +1,7 @@
 namespace CyroMex {
     using System.Runtime.InteropServices;
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("6E6C9DF3-67AB-404D-AC7C-048ED8FD86BC")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IShadedBall {

@@ -1,7 +1,7 @@
 namespace CyroMex {
     using System.Runtime.InteropServices;
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("7BE114F4-5068-4B93-936B-0225080535EF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISolidPart {

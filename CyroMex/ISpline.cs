@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[ComImport, Guid("0691D8C2-4AE8-11D2-9876-00104B4AF281"), TypeLibType((short)0x10C0)]
+[ComImport, Guid("0691D8C2-4AE8-11D2-9876-00104B4AF281"), TypeLibType(0x10C0)]
 public interface ISpline
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]

@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[ComImport, TypeLibType((short)0x10C0), DefaultMember("Item"), Guid("D7DBEEA0-4D89-11D3-B58E-00C0DF227F4A")]
+[ComImport, TypeLibType(0x10C0), DefaultMember("Item"), Guid("D7DBEEA0-4D89-11D3-B58E-00C0DF227F4A")]
 public interface ISplines : IEnumerable
 {
 	[DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[ComImport, TypeLibType((short)0x10C0), Guid("31C27FD2-AA56-11D2-991A-00104B4AF281")]
+[ComImport, TypeLibType(0x10C0), Guid("31C27FD2-AA56-11D2-991A-00104B4AF281")]
 public interface ISubOperation
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(5)]

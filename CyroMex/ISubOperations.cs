@@ -7,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-[ComImport, DefaultMember("Item"), TypeLibType((short)0x10C0), Guid("31C27FD4-AA56-11D2-991A-00104B4AF281")]
+[ComImport, DefaultMember("Item"), TypeLibType(0x10C0), Guid("31C27FD4-AA56-11D2-991A-00104B4AF281")]
 public interface ISubOperations : IEnumerable
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(-4), TypeLibFunc(1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -1,6 +1,6 @@
 namespace CyroMex
 {
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.Guid("0691D8C4-4AE8-11D2-9876-00104B4AF281")]
     [System.Runtime.InteropServices.ComImport]
     public interface ISurface
@@ -121,7 +121,7 @@ namespace CyroMex
         bool IsSame([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Surface Surface2);
         [System.Runtime.CompilerServices.MethodImpl(
             System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(1)]
         [System.Runtime.InteropServices.DispId(1018)]
         void SetEmpty([System.Runtime.InteropServices.In] bool Val);
     }

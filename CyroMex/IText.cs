@@ -2,7 +2,7 @@ namespace CyroMex
 {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("1F2CBFE0-A785-11D4-B754-00C0DF227F4A")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     public interface IText
     {
         [System.Runtime.CompilerServices.MethodImpl(

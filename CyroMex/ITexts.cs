@@ -6,14 +6,14 @@ using System.Runtime.InteropServices.CustomMarshalers;
 
 namespace CyroMex
 {
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("8A797EB1-A83F-11D4-B755-00C0DF227F4A")]
     [DefaultMember("Item")]
     [ComImport]
     public interface ITexts : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(1)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -1,7 +1,7 @@
 namespace CyroMex
 {
     [System.Runtime.InteropServices.Guid("3E649B2C-BFDF-430C-85AC-F10BDA83F8C4")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.ComImport]
     public interface IThreadDefinition
     {

@@ -1,6 +1,6 @@
 namespace CyroMex
 {
-    [System.Runtime.InteropServices.TypeLibType((short)4800)]
+    [System.Runtime.InteropServices.TypeLibType(4800)]
     [System.Runtime.InteropServices.Guid("D244B451-4CC2-40B1-94CC-FC2DAB98A190")]
     [System.Runtime.InteropServices.ComImport]
     public interface IToolInTurret

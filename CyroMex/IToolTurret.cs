@@ -1,6 +1,6 @@
 namespace CyroMex
 {
-    [System.Runtime.InteropServices.TypeLibType((short)4800)]
+    [System.Runtime.InteropServices.TypeLibType(4800)]
     [System.Runtime.InteropServices.Guid("9A69AF21-63F1-434D-A474-9BAB9236DC4D")]
     [System.Runtime.InteropServices.ComImport]
     public interface IToolTurret

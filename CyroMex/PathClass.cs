@@ -113,9 +113,9 @@ namespace CyroMex
         public virtual extern bool TestIntersectPath([In, MarshalAs(UnmanagedType.Interface)] Path Path2, [In] double XShift2, [In] double YShift2);
         [DispId(0x37), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IsPointInside([In] double X, [In] double Y);
-        [DispId(0x38), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x38), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool PrepareNestToolPath();
-        [TypeLibFunc((short) 0x40), DispId(0x39), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(0x40), DispId(0x39), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetCloneFlags();
         [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AddPath([In, MarshalAs(UnmanagedType.Interface)] Path Path2);
@@ -157,7 +157,7 @@ namespace CyroMex
         public virtual extern void SetLeadInOutAuto([In] AcamLeadType LeadIn, [In] AcamLeadType LeadOut, [In] double LengthMultiplier, [In] double RadiusMultiplier, [In] double Angle, [In] bool SlopeIn, [In] bool SlopeOut, [In] double Overlap);
         [DispId(0x4e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Bridge([In, MarshalAs(UnmanagedType.Interface)] Path Path2, [In] double X1, [In] double Y1, [In] double X2, [In] double Y2, [In] double BridgeWidth);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4f)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4f)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LaserData GetLaserData();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x51)]
@@ -187,10 +187,10 @@ namespace CyroMex
         public virtual extern void FitLines([In] double ChordTolerance);
         [DispId(0x62), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FitLinesAndArcs([In] double ChordTolerance, [In] double MaximumRadius);
-        [DispId(0x63), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(0x63), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Path CreateLatheBelowCLPath();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65), TypeLibFunc(1)]
         public virtual extern void SetLaserData([In, MarshalAs(UnmanagedType.Interface)] LaserData LD);
         [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DeleteAttribute([In, MarshalAs(UnmanagedType.BStr)] string Index);
@@ -200,13 +200,13 @@ namespace CyroMex
         public virtual extern void EliminatePoints([In] double ChordTolerance);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x72)]
         public virtual extern void Set3DApproach([In] Acam3DApproachMethod Method, [In] Acam3DApproachSlope Slope, [In] double ApproachAngle, [In] double ApproachPitch, [In] double HoleDiaMultiplier, [In] double ZigZagLength, [In] bool CW);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x73)]
+        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x73)]
         public virtual extern bool SetPanel([In] double TopZ, [In] double BottomZ);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x74)]
         public virtual extern void ReplaceElements([In, MarshalAs(UnmanagedType.Interface)] Path Path2);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x75)]
         public virtual extern void SaveForUndo();
-        [DispId(0x76), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x76), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern WireData GetWireData();
         [DispId(120), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -218,7 +218,7 @@ namespace CyroMex
         public virtual extern void ShowGhostTool([In] bool Show);
         [DispId(0x7c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FilletBubble([In] double Radius);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x7e)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(0x7e)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern TurnData GetTurnData();
         [DispId(0x7f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -269,7 +269,7 @@ namespace CyroMex
         public virtual extern bool ConvertTo2D([In] double dTolerance);
         [DispId(0x97), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetMaterialWithType([In] double TopZ, [In] double BottomZ, [In] AcamStockType MaterialType);
-        [TypeLibFunc((short) 1), DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(1), DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetMaterialWithTypeAndSpindle([In] double TopZ, [In] double BottomZ, [In] AcamStockType MaterialType, [In] AcamSpindleType SpindleType);
         [DispId(0x99), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CreateFastGeometryData([In] bool DiscardTurns);
@@ -301,13 +301,13 @@ namespace CyroMex
         public virtual extern void SetDashAndGapLengths([In] double DashLength, [In] double GapLength);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xab)]
         public virtual extern void GetDashAndGapLengths(out double DashLength, out double GapLength);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xac)]
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xac)]
         public virtual extern bool PrepareNestToolPath2();
         [DispId(0xad), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern AcamMCCompStartPoint ValidElementPointForMCCompEx([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.Interface)] Element Element, [In] double ToolDiameter);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int IntersectWithLineInProc([In] double X1, [In] double Y1, [In] double X2, [In] double Y2, [In] bool IncludeTangents, [Out] IntPtr XIntersection, [Out] IntPtr YIntersection);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Path ConvertUpDownToElements([In, MarshalAs(UnmanagedType.Interface)] Path PrevPath, [In] double ChordTolerance, [In] int Flags);
 

@@ -15,7 +15,7 @@ namespace CyroMex {
     public class PathsClass : IPaths, Paths, IEnumerable {
         
         [DispId(-4)]
-        [TypeLibFunc(((short)1))]
+        [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

@@ -55,67 +55,67 @@ namespace CyroMex
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SolidPart Copy();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetNumberOfItems(out int pNumberOfItems);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetMaxNumberOfPointsInItem(out int pMaxNumberOfPointsInItem);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetNumberOfPointsInItem([In] int ItemNumber, out int pNumberOfPointsInItem);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetItemCoords([In] int ItemNumber, out double pCoords);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void PutItemCoords([In] int ItemNumber, [In] ref double pCoords);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void SetExtents();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void SaveForUndo();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void CopyEx([MarshalAs(UnmanagedType.Interface)] out SolidPart pNewPart);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void Rotate([In] double Angle, [In] double X1, [In] double Y1, [In] double Z1, [In] double X2, [In] double Y2, [In] double Z2);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetExtentInViewport([In] ref double Tmat, out double pExtent);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void Delete();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void Move([In] double X, [In] double Y, [In] double Z);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetNativeObject([MarshalAs(UnmanagedType.IDispatch)] out object pObject);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void FacetsStart([In] double Tolerance, out int pNumberofFacets);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void FacetsGetNext(out double pCoords);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void FacetsFree();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void IDsOfSelectedFaces(out int pNumberOfFaces, [Out] IntPtr pFaces);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetFaceListExtent([In] int NumberOfFaces, [In] ref int pFaces, out double pCoords);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetFaceListFacets([In] int NumberOfFaces, [In] ref int pFaces, [MarshalAs(UnmanagedType.Interface)] out IPartFacets pPartFacets);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void SelectFaceList([In] int NumberOfFaces, [In] ref int pFaces, [In] bool Selected);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(0x40)]
         public virtual extern void GetFaceListObjects([In] int NumberOfFaces, [In] ref int pFaces, [In] ref int pFlags, [In, MarshalAs(UnmanagedType.Interface)] AlphacamObjects pAlphacamObjects);
     }
 }

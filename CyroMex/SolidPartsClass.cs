@@ -10,7 +10,7 @@ namespace CyroMex
     public class SolidPartsClass : ISolidParts, SolidParts, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 1), DispId(-4)]
+        [TypeLibFunc(1), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]

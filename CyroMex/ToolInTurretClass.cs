@@ -4,7 +4,7 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x200), Guid("B6F7016C-72A3-47F9-9EFE-9B1EF151C159")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(0x200), Guid("B6F7016C-72A3-47F9-9EFE-9B1EF151C159")]
     public class ToolInTurretClass : IToolInTurret, ToolInTurret
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

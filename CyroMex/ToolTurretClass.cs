@@ -4,7 +4,7 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x200), ClassInterface(ClassInterfaceType.None), Guid("79D666FA-0452-4501-A21C-445C32443526")]
+    [ComImport, TypeLibType(0x200), ClassInterface(ClassInterfaceType.None), Guid("79D666FA-0452-4501-A21C-445C32443526")]
     public class ToolTurretClass : IToolTurret, ToolTurret
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,12 +6,12 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x200), DefaultMember("Item"), Guid("AFE918AA-0A46-4C32-82FF-B58364E2403D"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(0x200), DefaultMember("Item"), Guid("AFE918AA-0A46-4C32-82FF-B58364E2403D"), ClassInterface(ClassInterfaceType.None)]
     public class ToolTurretsClass : IToolTurrets, ToolTurrets, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 1), DispId(-4)]
+        [TypeLibFunc(1), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

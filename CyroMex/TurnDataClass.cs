@@ -4,7 +4,7 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("DB20F6E1-A006-11D2-9909-00104B4AF281"), TypeLibType((short) 0x200), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("DB20F6E1-A006-11D2-9909-00104B4AF281"), TypeLibType(0x200), ClassInterface(ClassInterfaceType.None)]
     public class TurnDataClass : ITurnData, TurnData
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace CyroMex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F9B54F70-BCB0-491A-9594-3CFC959B3FBC"), TypeLibType((short) 0x200)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F9B54F70-BCB0-491A-9594-3CFC959B3FBC"), TypeLibType(0x200)]
     public class TurnManualToolPathClass : ITurnManualToolPath, TurnManualToolPath
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace CyroMex {
     using System.Runtime.InteropServices.ComTypes;
     
     
-    [TypeLibTypeAttribute(((short)(512)))]
+    [TypeLibTypeAttribute(512)]
     [GuidAttribute("A601B21B-AD8C-4300-BEB7-1F6ED2CA7029")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]

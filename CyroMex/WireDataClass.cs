@@ -5,7 +5,7 @@ namespace CyroMex {
     using System.Runtime.InteropServices.ComTypes;
     
     
-    [TypeLibTypeAttribute(((short)(512)))]
+    [TypeLibTypeAttribute(512)]
     [GuidAttribute("5D5DF2A1-5937-11D2-9890-00104B4AF281")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
