@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace CyroMex
 {
-    // Imported from CyroMex.IMillTool
     [ComImport, Guid("CBA3E9D4-4A22-11D2-9874-00104B4AF281"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMillTool
     {

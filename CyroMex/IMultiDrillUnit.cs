@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace CyroMex
 {
-    // Imported from CyroMex.IMultiDrillUnit
     [ComImport, Guid("5801DE41-4550-4C9A-919F-EBEB20A58D4F"), TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMultiDrillUnit
     {

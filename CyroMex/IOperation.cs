@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace CyroMex
 {
-    // Imported from CyroMex.IOperation
     [ComImport, Guid("31C27FD0-AA56-11D2-991A-00104B4AF281"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IOperation
     {

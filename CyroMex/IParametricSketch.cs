@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace CyroMex
 {
-    // Imported from CyroMex.IParametricSketch
     [ComImport, Guid("DAD31063-D837-4E00-BFE0-0F58E0028F42"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParametricSketch
     {

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace CyroMex
 {
-    // Imported from CyroMex.IPartFacets
     [ComImport, Guid("6AD450F4-68BC-4157-A65A-6D3B5BDFDDAD"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
     public interface IPartFacets
     {
