@@ -84,7 +84,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -99,7 +99,7 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * startXBMP;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - (int)pix.R;
+                    int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
@@ -188,10 +188,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2-(((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2,(((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2-(((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2,(((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2- (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2-(wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2,(planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2-(wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2,(planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2- (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
            
@@ -263,7 +263,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -366,10 +366,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2 - (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2 - (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2, (planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2 - (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
 
@@ -391,16 +391,16 @@ namespace EditableOpAddIn
         {
             int diagonal = (int)(Math.Sqrt(bmp.Width * bmp.Width + bmp.Height * bmp.Height));
 
-            Bitmap rotatedImage = new Bitmap((int)diagonal, (int)diagonal);
+            Bitmap rotatedImage = new Bitmap(diagonal, diagonal);
 
             Graphics g = Graphics.FromImage(rotatedImage);
 
-            g.TranslateTransform((int)diagonal / 2, (int)diagonal / 2);
+            g.TranslateTransform(diagonal / 2, diagonal / 2);
             g.RotateTransform(angle);
-            g.TranslateTransform(-((int)diagonal) / 2, -((int)diagonal) / 2);
+            g.TranslateTransform(-diagonal / 2, -diagonal / 2);
 
-            int xOffset = ((int)diagonal) / 2 - bmp.Height / 2;
-            int yOffset = ((int)diagonal) / 2 - bmp.Width / 2;
+            int xOffset = diagonal / 2 - bmp.Height / 2;
+            int yOffset = diagonal / 2 - bmp.Width / 2;
 
             g.DrawImage(bmp, new Point(yOffset, xOffset));
             g.Dispose();
@@ -456,7 +456,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
 
@@ -473,7 +473,7 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * startXBMP;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - (int)pix.R;
+                        int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
@@ -552,7 +552,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -624,7 +624,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -707,17 +707,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
                 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -732,7 +732,7 @@ namespace EditableOpAddIn
             {
                 bld.Delete();
             }
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
         }
         //Inverse Relief
@@ -783,7 +783,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
 
@@ -1034,17 +1034,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -1059,7 +1059,7 @@ namespace EditableOpAddIn
             {
                 bld.Delete();
             }
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
         }
 
@@ -1245,7 +1245,7 @@ namespace EditableOpAddIn
 
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
 
@@ -1363,17 +1363,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -1389,7 +1389,7 @@ namespace EditableOpAddIn
                 bld.Delete();
             }
 
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
 
         }
@@ -1441,7 +1441,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
             MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
@@ -1454,7 +1454,7 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * startXBMP;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - (int)pix.R;
+                        int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
@@ -1491,7 +1491,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -1521,7 +1521,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -1558,17 +1558,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -1584,7 +1584,7 @@ namespace EditableOpAddIn
                 bld.Delete();
             }
 
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
         }
         //Engraving
@@ -1643,7 +1643,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -1655,7 +1655,7 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * startXBMP;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - (int)pix.R;
+                    int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
@@ -1709,10 +1709,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2 - (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2 - (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2, (planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2 - (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
 
@@ -1784,7 +1784,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -1849,10 +1849,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2 - (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2 - (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2, (planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2 - (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
 
@@ -1917,7 +1917,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
 
@@ -2038,17 +2038,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -2063,7 +2063,7 @@ namespace EditableOpAddIn
             {
                 bld.Delete();
             }
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
         }
         public void CreatePositiveManualToolpathSquares(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
@@ -2116,7 +2116,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
 
@@ -2132,7 +2132,7 @@ namespace EditableOpAddIn
                     {
                         double imageX = t * startXBMP;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - (int)pix.R;
+                        int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
@@ -2172,7 +2172,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = t * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -2204,7 +2204,7 @@ namespace EditableOpAddIn
                         {
                             double imageX = t * startXBMP;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - (int)pix.R;
+                            int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
@@ -2245,17 +2245,17 @@ namespace EditableOpAddIn
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
             Paths TPS = x.Finish();
-            double centerXa = (((IElement)planeLine1.Elements.Item(1)).EndXL + ((IElement)planeLine1.Elements.Item(1)).StartXL) / 2;
-            double centerYa = (((IElement)planeLine1.Elements.Item(1)).EndYL + ((IElement)planeLine1.Elements.Item(1)).StartYL) / 2;
-            double centerXx = (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2;
-            double centerYx = (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2;
+            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
             double conX = centerXa - centerXx;
             double conY = centerYa - centerYx;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXL + ((IElement)wpPath.Elements.Item(1)).StartXL) / 2, (((IElement)wpPath.Elements.Item(1)).EndYL + ((IElement)wpPath.Elements.Item(1)).StartYL) / 2);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(conX, conY);
             }
 
@@ -2270,7 +2270,7 @@ namespace EditableOpAddIn
             {
                 bld.Delete();
             }
-            ((Path)TPS.Item(1)).set_Attribute("LicomUKDMBOperationName", OpName);
+            TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
         }
 
@@ -2343,7 +2343,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -2355,7 +2355,7 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * startXBMP;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - (int)pix.R;
+                    int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
@@ -2430,10 +2430,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2 - (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2 - (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2, (planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2 - (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
 
@@ -2506,7 +2506,7 @@ namespace EditableOpAddIn
                 bld = boundary.Copy();
                 bld.SetWorkPlane(pl);
                 bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
+                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -2593,10 +2593,10 @@ namespace EditableOpAddIn
 
             foreach (Path p in PathCollection)
             {
-                p.RotateL(angle, (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2);
-                p.MoveG((((IElement)planeLine1.Elements.Item(1)).EndXG + ((IElement)planeLine1.Elements.Item(1)).StartXG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndXG + ((IElement)wpPath.Elements.Item(1)).StartXG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndYG + ((IElement)planeLine1.Elements.Item(1)).StartYG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndYG + ((IElement)wpPath.Elements.Item(1)).StartYG) / 2, (((IElement)planeLine1.Elements.Item(1)).EndZG + ((IElement)planeLine1.Elements.Item(1)).StartZG) / 2 - (((IElement)wpPath.Elements.Item(1)).EndZG + ((IElement)wpPath.Elements.Item(1)).StartZG) / 2);
-                p.RotateG(wpt.Twist + 90, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).StartZG, (((IElement)planeLine2.Elements.Item(1)).StartXG + ((IElement)planeLine2.Elements.Item(1)).EndXG) / 2, (((IElement)planeLine2.Elements.Item(1)).StartYG + ((IElement)planeLine2.Elements.Item(1)).EndYG) / 2, ((IElement)planeLine2.Elements.Item(1)).EndZG);
-                p.RotateG(wpt.Tilt, ((IElement)planeLine1.Elements.Item(1)).StartXG, ((IElement)planeLine1.Elements.Item(1)).StartYG, ((IElement)planeLine1.Elements.Item(1)).StartZG, ((IElement)planeLine1.Elements.Item(1)).EndXG, ((IElement)planeLine1.Elements.Item(1)).EndYG, ((IElement)planeLine1.Elements.Item(1)).EndZG);
+                p.RotateL(angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                p.MoveG((planeLine1.Elements.Item(1).EndXG + planeLine1.Elements.Item(1).StartXG) / 2 - (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (planeLine1.Elements.Item(1).EndYG + planeLine1.Elements.Item(1).StartYG) / 2 - (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2, (planeLine1.Elements.Item(1).EndZG + planeLine1.Elements.Item(1).StartZG) / 2 - (wpPath.Elements.Item(1).EndZG + wpPath.Elements.Item(1).StartZG) / 2);
+                p.RotateG(wpt.Twist + 90, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).StartZG, (planeLine2.Elements.Item(1).StartXG + planeLine2.Elements.Item(1).EndXG) / 2, (planeLine2.Elements.Item(1).StartYG + planeLine2.Elements.Item(1).EndYG) / 2, planeLine2.Elements.Item(1).EndZG);
+                p.RotateG(wpt.Tilt, planeLine1.Elements.Item(1).StartXG, planeLine1.Elements.Item(1).StartYG, planeLine1.Elements.Item(1).StartZG, planeLine1.Elements.Item(1).EndXG, planeLine1.Elements.Item(1).EndYG, planeLine1.Elements.Item(1).EndZG);
 
             }
 
