@@ -69,7 +69,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -248,7 +247,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -441,7 +439,6 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -768,7 +765,6 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -1228,7 +1224,6 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -1426,7 +1421,6 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -1628,7 +1622,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -1769,7 +1762,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -1902,7 +1894,6 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             h = 0; //in bmp.workplane relative coordinates
             t = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -2101,7 +2092,6 @@ namespace EditableOpAddIn
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            double totaldepth = this.totaldepth;
             h = 0; //in bmp.workplane relative coordinates
             t = 0; //in bmp.workplane relative coordinates
             bool XorP = false; //used for zigzag
@@ -2329,7 +2319,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -2491,7 +2480,6 @@ namespace EditableOpAddIn
             pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(pl);
-            double totaldepth = this.totaldepth;
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -2619,7 +2607,6 @@ namespace EditableOpAddIn
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
             image = new Bitmap(image, new Size((int)BMPw, (int)BMPh));
-            Bitmap rotatedImage = image;
 
             //set start x,y
 
@@ -2628,19 +2615,18 @@ namespace EditableOpAddIn
 
 
             //set the end x,y
-            double endX = imagePath.MinXL + rotatedImage.Width;
-            double endY = imagePath.MinYL + rotatedImage.Height;
+            double endX = imagePath.MinXL + image.Width;
+            double endY = imagePath.MinYL + image.Height;
 
 
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double startXBMP = image.Width / w;
+            double startYBMP = image.Height / h;
             drw.SetWorkPlane(TP);
-            rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
+            image.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(TP);
-            double totaldepth = this.totaldepth;
             double drawBMPX = 0; //in bmp.workplane relative coordinates
             double drawBMPY = 0; //in bmp.workplane relative coordinates
 
@@ -2656,7 +2642,7 @@ namespace EditableOpAddIn
                 bld.SetWorkPlane(TP);
                 bld.MoveL(xOffset, yOffset);
             }
-            //Iterate through the RotatedBMP pixels to gage depth
+            //Iterate through the BMP pixels to gage depth
 
 
             for (drawBMPY = 1; drawBMPY < h - 1; drawBMPY += passo)
@@ -2665,7 +2651,7 @@ namespace EditableOpAddIn
                 for (drawBMPX = 1; drawBMPX < w - 1; drawBMPX += passo)
                 {
                     double imageX = drawBMPX * startXBMP;
-                    Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
+                    Color pix = image.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = pix.R;
                     zdepth = (-totaldepth / 255) * rd;
                     // Check if zdepth falls below the set MinDepth
