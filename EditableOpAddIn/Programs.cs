@@ -55,8 +55,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -90,13 +90,13 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 PolyLine pl3 = null;
                 bool ln = false;
                 bool BeginLn = false;
                 for (drawX = 1; drawX < w - 1; drawX += 1)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -233,8 +233,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -268,13 +268,13 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 PolyLine pl3 = null;
                 bool ln = false;
                 bool BeginLn = false;
                 for (drawX = 1; drawX < w - 1; drawX += 1)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -433,8 +433,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
@@ -462,13 +462,13 @@ namespace EditableOpAddIn
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     bool ln = false;
                     bool BeginLn = false;
                     for (drawX = 1; drawX < w - 1; drawX += 1)
                     {
-                        double imageX = drawX * startXBMP;
+                        double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -539,7 +539,7 @@ namespace EditableOpAddIn
                 //Zizag=true
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     bool ln = false;
                     bool BeginLn = false;
@@ -547,7 +547,7 @@ namespace EditableOpAddIn
                     {
                         for (drawX = 1; drawX < w - 1; drawX += 1)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -619,7 +619,7 @@ namespace EditableOpAddIn
                         //Reverse
                         for (drawX = w - 1; drawX > 0; drawX -= 1)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -759,8 +759,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
@@ -788,13 +788,13 @@ namespace EditableOpAddIn
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     bool ln = false;
                     bool BeginLn = false;
                     for (drawX = 1; drawX < w - 1; drawX += 1)
                     {
-                        double imageX = drawX * startXBMP;
+                        double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -865,7 +865,7 @@ namespace EditableOpAddIn
                 //Zizag=true
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     bool ln = false;
                     bool BeginLn = false;
@@ -873,7 +873,7 @@ namespace EditableOpAddIn
                     {
                         for (drawX = 1; drawX < w - 1; drawX += 1)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -945,7 +945,7 @@ namespace EditableOpAddIn
                         //Reverse
                         for (drawX = w - 1; drawX > 0; drawX -= 1)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1218,8 +1218,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
@@ -1250,10 +1250,10 @@ namespace EditableOpAddIn
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
                     for (drawX = 1; drawX < w - 1; drawX += passo)
                     {
-                        double imageX = drawX * startXBMP;
+                        double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -1283,13 +1283,13 @@ namespace EditableOpAddIn
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     if (XOrient == false)
                     {
                         for (drawX = 1; drawX < w - 1; drawX += passo)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1319,7 +1319,7 @@ namespace EditableOpAddIn
                     {
                         for (drawX = w - 1; drawX > 0; drawX -= passo)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1415,8 +1415,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
@@ -1443,10 +1443,10 @@ namespace EditableOpAddIn
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
                     for (drawX = 1; drawX < w - 1; drawX += passo)
                     {
-                        double imageX = drawX * startXBMP;
+                        double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -1477,13 +1477,13 @@ namespace EditableOpAddIn
                 //Zizag=true
                 for (drawY = 1; drawY < h - 1; drawY += passo)
                 {
-                    double imageY = drawY * startYBMP;
+                    double imageY = drawY * pixelsPerUnitY;
 
                     if (XOrient == false)
                     {
                         for (drawX = 1; drawX < w - 1; drawX += passo)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1513,7 +1513,7 @@ namespace EditableOpAddIn
                     {
                         for (drawX = w - 1; drawX > 0; drawX -= passo)
                         {
-                            double imageX = drawX * startXBMP;
+                            double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1608,8 +1608,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -1643,10 +1643,10 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 for (drawX = 1; drawX < w - 1; drawX += passo)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -1748,8 +1748,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -1783,10 +1783,10 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 for (drawX = 1; drawX < w - 1; drawX += passo)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -1888,8 +1888,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(maxX - minX);
             double height = Math.Abs(maxY - minY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / height;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / height;
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
@@ -1918,11 +1918,11 @@ namespace EditableOpAddIn
                 h = 1;
                 while (h < height - 1)
                 {
-                    double imageY = h * startYBMP;
+                    double imageY = h * pixelsPerUnitY;
                     t = 1;
                     while (t < w - 1)
                     {
-                        double imageX = t * startXBMP;
+                        double imageX = t * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -1952,7 +1952,7 @@ namespace EditableOpAddIn
                 h = 1;
                 while (h < height - 1)
                 {
-                    double imageY = h * startYBMP;
+                    double imageY = h * pixelsPerUnitY;
 
 
                     if (XOrient == false)
@@ -1960,7 +1960,7 @@ namespace EditableOpAddIn
                         t = 1;
                         while (t < w - 1)
                         {
-                            double imageX = t * startXBMP;
+                            double imageX = t * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1989,7 +1989,7 @@ namespace EditableOpAddIn
                         t = w - 1;
                         while (t > 0)
                         {
-                            double imageX = t * startXBMP;
+                            double imageX = t * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2084,8 +2084,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(maxX - minX);
             double height = Math.Abs(maxY - minY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / height;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / height;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -2116,11 +2116,11 @@ namespace EditableOpAddIn
                 h = 1;
                 while (h < height - 1)
                 {
-                    double imageY = h * startYBMP;
+                    double imageY = h * pixelsPerUnitY;
                     t = 1;
                     while (t < w - 1)
                     {
-                        double imageX = t * startXBMP;
+                        double imageX = t * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -2152,7 +2152,7 @@ namespace EditableOpAddIn
                 h = 1;
                 while (h < height - 1)
                 {
-                    double imageY = h * startYBMP;
+                    double imageY = h * pixelsPerUnitY;
 
 
                     if (XorP == false)
@@ -2160,7 +2160,7 @@ namespace EditableOpAddIn
                         t = 1;
                         while (t < w - 1)
                         {
-                            double imageX = t * startXBMP;
+                            double imageX = t * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2192,7 +2192,7 @@ namespace EditableOpAddIn
                         t = w - 1;
                         while (t > 0)
                         {
-                            double imageX = t * startXBMP;
+                            double imageX = t * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2305,8 +2305,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -2339,10 +2339,10 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 for (drawX = 1; drawX < w - 1; drawX += passo)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = 255 - pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -2466,8 +2466,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = rotatedImage.Width / w;
-            double startYBMP = rotatedImage.Height / h;
+            double pixelsPerUnitX = rotatedImage.Width / w;
+            double pixelsPerUnitY = rotatedImage.Height / h;
 
             drw.SetWorkPlane(TP);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
@@ -2501,10 +2501,10 @@ namespace EditableOpAddIn
 
             for (drawY = 1; drawY < h - 1; drawY += passo)
             {
-                double imageY = drawY * startYBMP;
+                double imageY = drawY * pixelsPerUnitY;
                 for (drawX = 1; drawX < w - 1; drawX += passo)
                 {
-                    double imageX = drawX * startXBMP;
+                    double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = pix.R;
                     zdepth = (-totaldepth / 255) * rd;
@@ -2622,8 +2622,8 @@ namespace EditableOpAddIn
             double w = Math.Abs(endX - startX);
             double h = Math.Abs(endY - startY);
 
-            double startXBMP = image.Width / w;
-            double startYBMP = image.Height / h;
+            double pixelsPerUnitX = image.Width / w;
+            double pixelsPerUnitY = image.Height / h;
             drw.SetWorkPlane(TP);
             image.RotateFlip(RotateFlipType.Rotate180FlipX);
             drw.SetWorkPlane(TP);
@@ -2647,10 +2647,10 @@ namespace EditableOpAddIn
 
             for (drawBMPY = 1; drawBMPY < h - 1; drawBMPY += passo)
             {
-                double imageY = drawBMPY * startYBMP;
+                double imageY = drawBMPY * pixelsPerUnitY;
                 for (drawBMPX = 1; drawBMPX < w - 1; drawBMPX += passo)
                 {
-                    double imageX = drawBMPX * startXBMP;
+                    double imageX = drawBMPX * pixelsPerUnitX;
                     Color pix = image.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                     int rd = pix.R;
                     zdepth = (-totaldepth / 255) * rd;
