@@ -21,8 +21,8 @@ namespace EditableOpAddIn
         private double maxX;
         private double maxY;
 
-        private double h;
-        private double t;
+        private double squareY;
+        private double squareX;
 
         private double zdepth;
 
@@ -1894,8 +1894,8 @@ namespace EditableOpAddIn
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            h = 0; //in bmp.workplane relative coordinates
-            t = 0; //in bmp.workplane relative coordinates
+            squareY = 0; //in bmp.workplane relative coordinates
+            squareX = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
 
 
@@ -1915,14 +1915,14 @@ namespace EditableOpAddIn
             MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
             {
-                h = 1;
-                while (h < height - 1)
+                squareY = 1;
+                while (squareY < height - 1)
                 {
-                    double imageY = h * pixelsPerUnitY;
-                    t = 1;
-                    while (t < w - 1)
+                    double imageY = squareY * pixelsPerUnitY;
+                    squareX = 1;
+                    while (squareX < w - 1)
                     {
-                        double imageX = t * pixelsPerUnitX;
+                        double imageX = squareX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -1933,34 +1933,34 @@ namespace EditableOpAddIn
                             {
                                 SquareMoves(x);
                             }
-                            else if (bld.IsPointInside(minX + t, minY + h))
+                            else if (bld.IsPointInside(minX + squareX, minY + squareY))
                             {
                                 SquareMoves(x);
                             }
                         }
 
 
-                        t += passo;
+                        squareX += passo;
                     }
 
-                    h += passo;
+                    squareY += passo;
                 }
             }
             else
             {
                 //Zizag=true
-                h = 1;
-                while (h < height - 1)
+                squareY = 1;
+                while (squareY < height - 1)
                 {
-                    double imageY = h * pixelsPerUnitY;
+                    double imageY = squareY * pixelsPerUnitY;
 
 
                     if (XOrient == false)
                     {
-                        t = 1;
-                        while (t < w - 1)
+                        squareX = 1;
+                        while (squareX < w - 1)
                         {
-                            double imageX = t * pixelsPerUnitX;
+                            double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -1971,14 +1971,14 @@ namespace EditableOpAddIn
                                 {
                                     SquareMoves(x);
                                 }
-                                else if (bld.IsPointInside(minX + t, minY + h))
+                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
                                     SquareMoves(x);
                                 }
                             }
 
 
-                            t += passo;
+                            squareX += passo;
                         }
 
                         XOrient = true;
@@ -1986,10 +1986,10 @@ namespace EditableOpAddIn
                     else
                     {
                         //Reverse
-                        t = w - 1;
-                        while (t > 0)
+                        squareX = w - 1;
+                        while (squareX > 0)
                         {
-                            double imageX = t * pixelsPerUnitX;
+                            double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2000,20 +2000,20 @@ namespace EditableOpAddIn
                                 {
                                     SquareMoves(x);
                                 }
-                                else if (bld.IsPointInside(minX + t, minY + h))
+                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
                                     SquareMoves(x);
                                 }
 
                             }
 
-                            t -= passo;
+                            squareX -= passo;
                         }
 
 
                         XOrient = false;
                     }
-                    h += passo;
+                    squareY += passo;
                 }
             }
             x.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
@@ -2092,9 +2092,9 @@ namespace EditableOpAddIn
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            h = 0; //in bmp.workplane relative coordinates
-            t = 0; //in bmp.workplane relative coordinates
-            bool XorP = false; //used for zigzag
+            squareY = 0; //in bmp.workplane relative coordinates
+            squareX = 0; //in bmp.workplane relative coordinates
+            bool XOrient = false; //used for zigzag
 
 
             //Create boundary path
@@ -2113,14 +2113,14 @@ namespace EditableOpAddIn
             MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
             {
-                h = 1;
-                while (h < height - 1)
+                squareY = 1;
+                while (squareY < height - 1)
                 {
-                    double imageY = h * pixelsPerUnitY;
-                    t = 1;
-                    while (t < w - 1)
+                    double imageY = squareY * pixelsPerUnitY;
+                    squareX = 1;
+                    while (squareX < w - 1)
                     {
-                        double imageX = t * pixelsPerUnitX;
+                        double imageX = squareX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                         int rd = 255 - pix.R;
                         zdepth = (-totaldepth / 255) * rd;
@@ -2132,7 +2132,7 @@ namespace EditableOpAddIn
 
                                 SquareMoves(x);
                             }
-                            else if (bld.IsPointInside(minX + t, minY + h))
+                            else if (bld.IsPointInside(minX + squareX, minY + squareY))
                             {
 
                                 SquareMoves(x);
@@ -2141,26 +2141,26 @@ namespace EditableOpAddIn
                         }
 
 
-                        t += passo;
+                        squareX += passo;
                     }
-                    h += passo;
+                    squareY += passo;
                 }
             }
             else
             {
                 //Zizag=true
-                h = 1;
-                while (h < height - 1)
+                squareY = 1;
+                while (squareY < height - 1)
                 {
-                    double imageY = h * pixelsPerUnitY;
+                    double imageY = squareY * pixelsPerUnitY;
 
 
-                    if (XorP == false)
+                    if (XOrient == false)
                     {
-                        t = 1;
-                        while (t < w - 1)
+                        squareX = 1;
+                        while (squareX < w - 1)
                         {
-                            double imageX = t * pixelsPerUnitX;
+                            double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2172,7 +2172,7 @@ namespace EditableOpAddIn
 
                                     SquareMoves(x);
                                 }
-                                else if (bld.IsPointInside(minX + t, minY + h))
+                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
                                     SquareMoves(x);
@@ -2181,18 +2181,18 @@ namespace EditableOpAddIn
                             }
 
 
-                            t += passo;
+                            squareX += passo;
                         }
 
-                        XorP = true;
+                        XOrient = true;
                     }
                     else
                     {
                         //Reverse
-                        t = w - 1;
-                        while (t > 0)
+                        squareX = w - 1;
+                        while (squareX > 0)
                         {
-                            double imageX = t * pixelsPerUnitX;
+                            double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
                             int rd = 255 - pix.R;
                             zdepth = (-totaldepth / 255) * rd;
@@ -2204,7 +2204,7 @@ namespace EditableOpAddIn
 
                                     SquareMoves(x);
                                 }
-                                else if (bld.IsPointInside(minX + t, minY + h))
+                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
                                     SquareMoves(x);
@@ -2213,13 +2213,13 @@ namespace EditableOpAddIn
                             }
 
 
-                            t -= passo;
+                            squareX -= passo;
                         }
 
 
-                        XorP = false;
+                        XOrient = false;
                     }
-                    h += passo;
+                    squareY += passo;
                 }
             }
             x.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
@@ -2267,14 +2267,14 @@ namespace EditableOpAddIn
         private void SquareMoves(MillManualToolPath mMTP)
         {
             double squarewidth = (passoCalc * zdepth) / (totaldepth);
-            mMTP.Add3DRapid(minX+t+(squarewidth/2),minY+h-(squarewidth/2),RapidZ);
-            mMTP.Add3DLine(minX + t + (squarewidth / 2), minY + h - (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX+t, minY+h, zdepth);
-            mMTP.Add3DLine(minX + t - (squarewidth / 2), minY + h + (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + t + (squarewidth / 2), minY + h + (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + t, minY + h, zdepth);
-            mMTP.Add3DLine(minX + t - (squarewidth / 2), minY + h - (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + t - (squarewidth / 2), minY + h - (squarewidth / 2), RapidZ);
+            mMTP.Add3DRapid(minX+squareX+(squarewidth/2),minY+squareY-(squarewidth/2),RapidZ);
+            mMTP.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
+            mMTP.Add3DLine(minX+squareX, minY+squareY, zdepth);
+            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
+            mMTP.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
+            mMTP.Add3DLine(minX + squareX, minY + squareY, zdepth);
+            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
+            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), RapidZ);
             
 
         }
