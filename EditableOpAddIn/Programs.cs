@@ -457,7 +457,7 @@ namespace EditableOpAddIn
             }
             drw.SetWorkPlane(TP);
 
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
@@ -479,14 +479,14 @@ namespace EditableOpAddIn
                             {
                                 if (BeginLn)
                                 {
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                 }
                                 else
                                 {
                                     //begins a new polyline
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                     BeginLn = true;
                                 }
@@ -495,14 +495,14 @@ namespace EditableOpAddIn
                             {
                                 if (BeginLn)
                                 {
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                 }
                                 else
                                 {
                                     //begins a new polyline
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                     BeginLn = true;
                                 }
@@ -511,7 +511,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -525,7 +525,7 @@ namespace EditableOpAddIn
                         {
                             if (ln)
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                 ln = false;
                                 BeginLn = false;
@@ -558,14 +558,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -574,14 +574,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -590,7 +590,7 @@ namespace EditableOpAddIn
                                 {
                                     if (ln)
                                     {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                         ln = false;
                                         BeginLn = false;
@@ -603,7 +603,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -630,14 +630,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -646,14 +646,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -662,7 +662,7 @@ namespace EditableOpAddIn
                                 {
                                     if (ln)
                                     {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                         ln = false;
                                         BeginLn = false;
@@ -675,7 +675,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -691,7 +691,7 @@ namespace EditableOpAddIn
                     }
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -703,19 +703,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
                 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
             
@@ -783,7 +783,7 @@ namespace EditableOpAddIn
             }
             drw.SetWorkPlane(TP);
 
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
@@ -805,14 +805,14 @@ namespace EditableOpAddIn
                             {
                                 if (BeginLn)
                                 {
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                 }
                                 else
                                 {
                                     //begins a new polyline
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                     BeginLn = true;
                                 }
@@ -821,14 +821,14 @@ namespace EditableOpAddIn
                             {
                                 if (BeginLn)
                                 {
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                 }
                                 else
                                 {
                                     //begins a new polyline
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     ln = true;
                                     BeginLn = true;
                                 }
@@ -837,7 +837,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -851,7 +851,7 @@ namespace EditableOpAddIn
                         {
                             if (ln)
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                 ln = false;
                                 BeginLn = false;
@@ -884,14 +884,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -900,14 +900,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -916,7 +916,7 @@ namespace EditableOpAddIn
                                 {
                                     if (ln)
                                     {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                         ln = false;
                                         BeginLn = false;
@@ -929,7 +929,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -956,14 +956,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -972,14 +972,14 @@ namespace EditableOpAddIn
                                 {
                                     if (BeginLn)
                                     {
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                     }
                                     else
                                     {
                                         //begins a new polyline
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                        x.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                         ln = true;
                                         BeginLn = true;
                                     }
@@ -988,7 +988,7 @@ namespace EditableOpAddIn
                                 {
                                     if (ln)
                                     {
-                                        x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                        manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                         ln = false;
                                         BeginLn = false;
@@ -1001,7 +1001,7 @@ namespace EditableOpAddIn
                             {
                                 if (ln)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                                     ln = false;
                                     BeginLn = false;
@@ -1017,7 +1017,7 @@ namespace EditableOpAddIn
                     }
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -1029,19 +1029,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
 
@@ -1245,7 +1245,7 @@ namespace EditableOpAddIn
             drw.SetWorkPlane(TP);
 
 
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
@@ -1262,17 +1262,17 @@ namespace EditableOpAddIn
                         {
                             if (boundary == null)
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
 
                             }
                             else if (bld.IsPointInside(startX + drawX, startY + drawY))
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                             }
                         }
@@ -1298,15 +1298,15 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                                 else if (bld.IsPointInside(startX + drawX, startY + drawY))
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
 
                             }
@@ -1328,15 +1328,15 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                                 else if (bld.IsPointInside(startX + drawX, startY + drawY))
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                             }
                         }
@@ -1345,7 +1345,7 @@ namespace EditableOpAddIn
                     }
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -1357,19 +1357,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
 
@@ -1438,7 +1438,7 @@ namespace EditableOpAddIn
                 bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             drw.SetWorkPlane(TP);
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 for (drawY = 1; drawY < h - 1; drawY += passo)
@@ -1455,16 +1455,16 @@ namespace EditableOpAddIn
                         {
                             if (boundary == null)
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                             }
                             else if (bld.IsPointInside(startX + drawX, startY + drawY))
                             {
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                             }
 
                         }
@@ -1492,15 +1492,15 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                                 else if (bld.IsPointInside(startX + drawX, startY + drawY))
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
 
                             }
@@ -1522,15 +1522,15 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                                 else if (bld.IsPointInside(startX + drawX, startY + drawY))
                                 {
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
-                                    x.Add3DLine(startX + drawX, startY + drawY, zdepth);
-                                    x.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
+                                    manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
+                                    manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
                             }
                         }
@@ -1539,7 +1539,7 @@ namespace EditableOpAddIn
                     }
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -1551,19 +1551,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
 
@@ -1912,7 +1912,7 @@ namespace EditableOpAddIn
             }
             drw.SetWorkPlane(TP);
 
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 squareY = 1;
@@ -1931,11 +1931,11 @@ namespace EditableOpAddIn
                         {
                             if (boundary == null)
                             {
-                                SquareMoves(x);
+                                SquareMoves(manualPath);
                             }
                             else if (bld.IsPointInside(minX + squareX, minY + squareY))
                             {
-                                SquareMoves(x);
+                                SquareMoves(manualPath);
                             }
                         }
 
@@ -1969,11 +1969,11 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
                                 else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
                             }
 
@@ -1998,11 +1998,11 @@ namespace EditableOpAddIn
                             {
                                 if (boundary == null)
                                 {
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
                                 else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
 
                             }
@@ -2016,7 +2016,7 @@ namespace EditableOpAddIn
                     squareY += passo;
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -2028,19 +2028,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
 
@@ -2110,7 +2110,7 @@ namespace EditableOpAddIn
             }
             drw.SetWorkPlane(TP);
 
-            MillManualToolPath x = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
+            MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
             {
                 squareY = 1;
@@ -2130,12 +2130,12 @@ namespace EditableOpAddIn
                             if (boundary == null)
                             {
 
-                                SquareMoves(x);
+                                SquareMoves(manualPath);
                             }
                             else if (bld.IsPointInside(minX + squareX, minY + squareY))
                             {
 
-                                SquareMoves(x);
+                                SquareMoves(manualPath);
                             }
 
                         }
@@ -2170,12 +2170,12 @@ namespace EditableOpAddIn
                                 if (boundary == null)
                                 {
 
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
                                 else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
 
                             }
@@ -2202,12 +2202,12 @@ namespace EditableOpAddIn
                                 if (boundary == null)
                                 {
 
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
                                 else if (bld.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
-                                    SquareMoves(x);
+                                    SquareMoves(manualPath);
                                 }
 
                             }
@@ -2222,7 +2222,7 @@ namespace EditableOpAddIn
                     squareY += passo;
                 }
             }
-            x.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
+            manualPath.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
             wpt.SetWorkPlaneVariables(TP, drw);
@@ -2234,19 +2234,19 @@ namespace EditableOpAddIn
 
             Path BMPFinderSquare = pl2.Finish();
             wpPath.SetWorkPlane(TP);
-            Paths TPS = x.Finish();
-            double centerXa = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
-            double centerYa = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
-            double centerXx = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
-            double centerYx = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
-            double conX = centerXa - centerXx;
-            double conY = centerYa - centerYx;
+            Paths TPS = manualPath.Finish();
+            double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
+            double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
+            double rotatedCenterX = (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2;
+            double rotatedCenterY = (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2;
+            double moveX = imageCenterX - rotatedCenterX;
+            double moveY = imageCenterY - rotatedCenterY;
             foreach (Path p in TPS)
             {
 
                 p.SetWorkPlane(TP);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
-                p.MoveL(conX, conY);
+                p.MoveL(moveX, moveY);
             }
 
 
@@ -2264,17 +2264,17 @@ namespace EditableOpAddIn
             MD.AssociateToolPaths(TPS);
         }
 
-        private void SquareMoves(MillManualToolPath mMTP)
+        private void SquareMoves(MillManualToolPath manualPath)
         {
             double squarewidth = (passoCalc * zdepth) / (totaldepth);
-            mMTP.Add3DRapid(minX+squareX+(squarewidth/2),minY+squareY-(squarewidth/2),RapidZ);
-            mMTP.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX+squareX, minY+squareY, zdepth);
-            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + squareX, minY + squareY, zdepth);
-            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
-            mMTP.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), RapidZ);
+            manualPath.Add3DRapid(minX+squareX+(squarewidth/2),minY+squareY-(squarewidth/2),RapidZ);
+            manualPath.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
+            manualPath.Add3DLine(minX+squareX, minY+squareY, zdepth);
+            manualPath.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
+            manualPath.Add3DLine(minX + squareX + (squarewidth / 2), minY + squareY + (squarewidth / 2), 0);
+            manualPath.Add3DLine(minX + squareX, minY + squareY, zdepth);
+            manualPath.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), 0);
+            manualPath.Add3DLine(minX + squareX - (squarewidth / 2), minY + squareY - (squarewidth / 2), RapidZ);
             
 
         }
