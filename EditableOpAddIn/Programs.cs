@@ -31,7 +31,7 @@ namespace EditableOpAddIn
 
         public Paths CreatePositivePolyLineLines(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -58,17 +58,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -77,13 +77,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -121,7 +121,7 @@ namespace EditableOpAddIn
                             }
 
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             if (BeginLn)
                             {
@@ -140,7 +140,7 @@ namespace EditableOpAddIn
                         }
                     }
                     //If not in min depth range, outside the boundary, or at the end of the row, end the polyline
-                    if (zdepth <= -totaldepth + MinDepth || (boundary != null && !bld.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
+                    if (zdepth <= -totaldepth + MinDepth || (boundary != null && !boundaryCopy.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
@@ -170,7 +170,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -202,14 +202,14 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
         //Inverse Relief
         public Paths CreateNegativePolyLineLines(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -236,17 +236,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
             bool XOrient = false; //used for zigzag
@@ -255,13 +255,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -298,7 +298,7 @@ namespace EditableOpAddIn
                             }
 
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             if (BeginLn)
                             {
@@ -317,7 +317,7 @@ namespace EditableOpAddIn
                         }
                     }
                     //If not in min depth range, outside the boundary, or at the end of the row, end the polyline
-                    if (zdepth >= -MinDepth || (boundary != null && !bld.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
+                    if (zdepth >= -MinDepth || (boundary != null && !boundaryCopy.IsPointInside(startX + drawX, startY + drawY)) || drawX + 1 >= w - 1)
                     {
                         if (ln)
                         {
@@ -347,7 +347,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -379,7 +379,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
@@ -409,7 +409,7 @@ namespace EditableOpAddIn
         //Relief
         public void CreatePositiveManualToolpathLines(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -435,7 +435,7 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -447,15 +447,15 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
 
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
@@ -491,7 +491,7 @@ namespace EditableOpAddIn
                                     BeginLn = true;
                                 }
                             }
-                            else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                            else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                             {
                                 if (BeginLn)
                                 {
@@ -570,7 +570,7 @@ namespace EditableOpAddIn
                                         BeginLn = true;
                                     }
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     if (BeginLn)
                                     {
@@ -642,7 +642,7 @@ namespace EditableOpAddIn
                                         BeginLn = true;
                                     }
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     if (BeginLn)
                                     {
@@ -694,7 +694,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
             pl2.AddLine(endX, endY, 0);
@@ -702,7 +702,7 @@ namespace EditableOpAddIn
             pl2.AddLine(startX, startY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -713,7 +713,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
                 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -727,7 +727,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
@@ -735,7 +735,7 @@ namespace EditableOpAddIn
         //Inverse Relief
         public void CreateNegativeManualToolpathLines(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -761,7 +761,7 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -773,15 +773,15 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
 
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
@@ -817,7 +817,7 @@ namespace EditableOpAddIn
                                     BeginLn = true;
                                 }
                             }
-                            else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                            else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                             {
                                 if (BeginLn)
                                 {
@@ -896,7 +896,7 @@ namespace EditableOpAddIn
                                         BeginLn = true;
                                     }
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     if (BeginLn)
                                     {
@@ -968,7 +968,7 @@ namespace EditableOpAddIn
                                         BeginLn = true;
                                     }
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     if (BeginLn)
                                     {
@@ -1020,7 +1020,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
             pl2.AddLine(endX, endY, 0);
@@ -1028,7 +1028,7 @@ namespace EditableOpAddIn
             pl2.AddLine(startX, startY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -1039,7 +1039,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -1053,7 +1053,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
@@ -1194,7 +1194,7 @@ namespace EditableOpAddIn
         //Engraving
         public void CreateNegativeManualToolpathDots(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -1220,7 +1220,7 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -1233,16 +1233,16 @@ namespace EditableOpAddIn
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
 
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
+                boundaryCopy = boundary.Copy();
 
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
 
 
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
@@ -1268,7 +1268,7 @@ namespace EditableOpAddIn
 
 
                             }
-                            else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                            else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                             {
                                 manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1302,7 +1302,7 @@ namespace EditableOpAddIn
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1332,7 +1332,7 @@ namespace EditableOpAddIn
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1348,7 +1348,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
             pl2.AddLine(endX, endY, 0);
@@ -1356,7 +1356,7 @@ namespace EditableOpAddIn
             pl2.AddLine(startX, startY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -1367,7 +1367,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -1381,7 +1381,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
 
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
@@ -1391,7 +1391,7 @@ namespace EditableOpAddIn
         //engraving
         public void CreatePositiveManualToolpathDots(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -1417,7 +1417,7 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -1429,15 +1429,15 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             if (zigzag == false)
             {
@@ -1460,7 +1460,7 @@ namespace EditableOpAddIn
                                 manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
 
                             }
-                            else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                            else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                             {
                                 manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1496,7 +1496,7 @@ namespace EditableOpAddIn
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1526,7 +1526,7 @@ namespace EditableOpAddIn
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                 }
-                                else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                                else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                                 {
                                     manualPath.Add3DRapid(startX + drawX, startY + drawY, RapidZ);
                                     manualPath.Add3DLine(startX + drawX, startY + drawY, zdepth);
@@ -1542,7 +1542,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + startX, startY + (h - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
             pl2.AddLine(endX, endY, 0);
@@ -1550,7 +1550,7 @@ namespace EditableOpAddIn
             pl2.AddLine(startX, startY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -1561,7 +1561,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -1575,7 +1575,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
 
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
@@ -1584,7 +1584,7 @@ namespace EditableOpAddIn
         //Engraving
         public Paths CreatePositivePolyLineDots(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -1611,17 +1611,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -1630,13 +1630,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -1666,7 +1666,7 @@ namespace EditableOpAddIn
                             }
 
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             //begins a new polyline
                             PolyLine pl3 = drw.Create3DPolyline(startX + drawX, startY + drawY, 0);
@@ -1685,7 +1685,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -1717,14 +1717,14 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
         //Engraving
         public Paths CreateNegativePolyLineDots(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -1751,17 +1751,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -1770,13 +1770,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -1806,7 +1806,7 @@ namespace EditableOpAddIn
                             }
 
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             //begins a new polyline
                             PolyLine pl3 = drw.Create3DPolyline(startX + drawX, startY + drawY, 0);
@@ -1825,7 +1825,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -1856,7 +1856,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
@@ -1864,7 +1864,7 @@ namespace EditableOpAddIn
         public void CreateNegativeManualToolpathSquares(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
             this.passoCalc = passo;
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -1890,7 +1890,7 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / height;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -1902,15 +1902,15 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (height - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
 
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
@@ -1933,7 +1933,7 @@ namespace EditableOpAddIn
                             {
                                 SquareMoves(manualPath);
                             }
-                            else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                            else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                             {
                                 SquareMoves(manualPath);
                             }
@@ -1971,7 +1971,7 @@ namespace EditableOpAddIn
                                 {
                                     SquareMoves(manualPath);
                                 }
-                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                                else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                                 {
                                     SquareMoves(manualPath);
                                 }
@@ -2000,7 +2000,7 @@ namespace EditableOpAddIn
                                 {
                                     SquareMoves(manualPath);
                                 }
-                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                                else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                                 {
                                     SquareMoves(manualPath);
                                 }
@@ -2019,7 +2019,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(minX, minY, 0);
             pl2.AddLine(maxX, minY, 0);
             pl2.AddLine(maxX, maxY, 0);
@@ -2027,7 +2027,7 @@ namespace EditableOpAddIn
             pl2.AddLine(minX, minY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -2038,7 +2038,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -2052,7 +2052,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
@@ -2060,7 +2060,7 @@ namespace EditableOpAddIn
         public void CreatePositiveManualToolpathSquares(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw, IAlphaCamApp Acam, MillData MD)
         {
             this.passoCalc = passo;
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -2087,7 +2087,7 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / height;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
@@ -2100,15 +2100,15 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (height - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
 
             MillManualToolPath manualPath = MD.ManualToolPath((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             if (zigzag == false)
@@ -2132,7 +2132,7 @@ namespace EditableOpAddIn
 
                                 SquareMoves(manualPath);
                             }
-                            else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                            else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                             {
 
                                 SquareMoves(manualPath);
@@ -2172,7 +2172,7 @@ namespace EditableOpAddIn
 
                                     SquareMoves(manualPath);
                                 }
-                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                                else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
                                     SquareMoves(manualPath);
@@ -2204,7 +2204,7 @@ namespace EditableOpAddIn
 
                                     SquareMoves(manualPath);
                                 }
-                                else if (bld.IsPointInside(minX + squareX, minY + squareY))
+                                else if (boundaryCopy.IsPointInside(minX + squareX, minY + squareY))
                                 {
 
                                     SquareMoves(manualPath);
@@ -2225,7 +2225,7 @@ namespace EditableOpAddIn
             manualPath.Add3DRapid((w - 1) / 2 + minX, minY + (height - 1) / 2, SafeZ);
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             PolyLine pl2 = drw.Create3DPolyline(minX, minY, 0);
             pl2.AddLine(maxX, minY, 0);
             pl2.AddLine(maxX, maxY, 0);
@@ -2233,7 +2233,7 @@ namespace EditableOpAddIn
             pl2.AddLine(minX, minY, 0);
 
             Path BMPFinderSquare = pl2.Finish();
-            wpPath.SetWorkPlane(TP);
+            wpPath.SetWorkPlane(imagePlane);
             Paths TPS = manualPath.Finish();
             double imageCenterX = (planeLine1.Elements.Item(1).EndXL + planeLine1.Elements.Item(1).StartXL) / 2;
             double imageCenterY = (planeLine1.Elements.Item(1).EndYL + planeLine1.Elements.Item(1).StartYL) / 2;
@@ -2244,7 +2244,7 @@ namespace EditableOpAddIn
             foreach (Path p in TPS)
             {
 
-                p.SetWorkPlane(TP);
+                p.SetWorkPlane(imagePlane);
                 p.RotateL(angle, (wpPath.Elements.Item(1).EndXL + wpPath.Elements.Item(1).StartXL) / 2, (wpPath.Elements.Item(1).EndYL + wpPath.Elements.Item(1).StartYL) / 2);
                 p.MoveL(moveX, moveY);
             }
@@ -2258,7 +2258,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             TPS.Item(1).set_Attribute("LicomUKDMBOperationName", OpName);
             MD.AssociateToolPaths(TPS);
@@ -2281,7 +2281,7 @@ namespace EditableOpAddIn
         public Paths CreatePositivePolyLineSquares(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
             this.passoCalc = passo;
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -2308,17 +2308,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -2326,13 +2326,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -2372,7 +2372,7 @@ namespace EditableOpAddIn
                                 PathCollection.Add(ply);
                             }
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             //begins a new polyline
                             double squarewidth = (passoCalc * zdepth) / totaldepth;
@@ -2402,7 +2402,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -2434,7 +2434,7 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
@@ -2442,7 +2442,7 @@ namespace EditableOpAddIn
         public Paths CreateNegativePolyLineSquares(Bitmap image, Path imagePath, float angle, double passo, bool zigzag, Path boundary, Drawing drw)
         {
             this.passoCalc = passo;
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             Paths PathCollection = drw.CreatePathCollection();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
@@ -2469,17 +2469,17 @@ namespace EditableOpAddIn
             double pixelsPerUnitX = rotatedImage.Width / w;
             double pixelsPerUnitY = rotatedImage.Height / h;
 
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             Path planeLine1 = drw.Create2DLine(imagePath.MinXL, (imagePath.MaxYL + imagePath.MinYL) / 2, imagePath.MaxXL, (imagePath.MaxYL + imagePath.MinYL) / 2);
             Path planeLine2 = drw.Create2DLine((imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MinYL, (imagePath.MaxXL + imagePath.MinXL) / 2, imagePath.MaxYL);
 
 
             //Assign new workplane based on the selected images global workplane
-            WorkPlane pl = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
+            WorkPlane flatPlane = drw.CreateWorkPlane(100, 0, 0, 100, 1, 0, 100, 0, 1);
 
-            pl.SetTmat(1.0, 0.0, 0.0, TP.get_Tmat(3), 0.0, 1.0, 0.0, TP.get_Tmat(7), 0.0, 0.0, 1.0, TP.get_Tmat(11));
+            flatPlane.SetTmat(1.0, 0.0, 0.0, imagePlane.get_Tmat(3), 0.0, 1.0, 0.0, imagePlane.get_Tmat(7), 0.0, 0.0, 1.0, imagePlane.get_Tmat(11));
             rotatedImage.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(pl);
+            drw.SetWorkPlane(flatPlane);
             double drawX = 0; //in bmp.workplane relative coordinates
             double drawY = 0; //in bmp.workplane relative coordinates
 
@@ -2488,13 +2488,13 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(pl);
-                bld.MoveL(xOffset, yOffset);
-                bld.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(flatPlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
+                boundaryCopy.RotateL(-angle, (wpPath.Elements.Item(1).EndXG + wpPath.Elements.Item(1).StartXG) / 2, (wpPath.Elements.Item(1).EndYG + wpPath.Elements.Item(1).StartYG) / 2);
             }
             //Iterate through the RotatedBMP pixels to gage depth
 
@@ -2534,7 +2534,7 @@ namespace EditableOpAddIn
                                 PathCollection.Add(ply);
                             }
                         }
-                        else if (bld.IsPointInside(startX + drawX, startY + drawY))
+                        else if (boundaryCopy.IsPointInside(startX + drawX, startY + drawY))
                         {
                             //begins a new polyline
                             double squarewidth = (passoCalc * zdepth) / totaldepth;
@@ -2564,7 +2564,7 @@ namespace EditableOpAddIn
 
             WorkplaneTools wpt = new WorkplaneTools();
             wpt.Drw = drw;
-            wpt.SetWorkPlaneVariables(TP, drw);
+            wpt.SetWorkPlaneVariables(imagePlane, drw);
             drw.CancelWorkPlane();
             PolyLine pl2 = drw.Create3DPolyline(startX, startY, 0);
             pl2.AddLine(endX, startY, 0);
@@ -2596,14 +2596,14 @@ namespace EditableOpAddIn
             planeLine2.Delete();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
             return PathCollection;
         }
         public void CreateCircles(Bitmap image, Path imagePath, double passo, Path boundary, Drawing drw)
         {
             this.passoCalc = passo;
-            WorkPlane TP = imagePath.GetWorkPlane();
+            WorkPlane imagePlane = imagePath.GetWorkPlane();
             double BMPw = imagePath.MaxXL - imagePath.MinXL;
             double BMPh = imagePath.MaxYL - imagePath.MinYL;
             image = new Bitmap(image, new Size((int)BMPw, (int)BMPh));
@@ -2624,9 +2624,9 @@ namespace EditableOpAddIn
 
             double pixelsPerUnitX = image.Width / w;
             double pixelsPerUnitY = image.Height / h;
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             image.RotateFlip(RotateFlipType.Rotate180FlipX);
-            drw.SetWorkPlane(TP);
+            drw.SetWorkPlane(imagePlane);
             double drawBMPX = 0; //in bmp.workplane relative coordinates
             double drawBMPY = 0; //in bmp.workplane relative coordinates
 
@@ -2635,12 +2635,12 @@ namespace EditableOpAddIn
             //Create boundary path
             double xOffset = (w - BMPw) / 2; //Offset for rotating the bmp
             double yOffset = (h - BMPh) / 2;//Offset for rotating the bmp
-            Path bld = null;
+            Path boundaryCopy = null;
             if (boundary != null)
             {
-                bld = boundary.Copy();
-                bld.SetWorkPlane(TP);
-                bld.MoveL(xOffset, yOffset);
+                boundaryCopy = boundary.Copy();
+                boundaryCopy.SetWorkPlane(imagePlane);
+                boundaryCopy.MoveL(xOffset, yOffset);
             }
             //Iterate through the BMP pixels to gage depth
 
@@ -2663,7 +2663,7 @@ namespace EditableOpAddIn
                             drw.CreateCircle(circleDiameter,startX + drawBMPX, startY + drawBMPY);
 
                         }
-                        else if (bld.IsPointInside(startX + drawBMPX, startY + drawBMPY))
+                        else if (boundaryCopy.IsPointInside(startX + drawBMPX, startY + drawBMPY))
                         {
                             drw.CreateCircle(circleDiameter, startX + drawBMPX, startY + drawBMPY);
 
@@ -2676,7 +2676,7 @@ namespace EditableOpAddIn
             drw.CancelWorkPlane();
             if (boundary != null)
             {
-                bld.Delete();
+                boundaryCopy.Delete();
             }
         }
     }
