@@ -98,8 +98,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = 255 - pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
                     {
@@ -276,8 +276,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth < -MinDepth)
                     {
@@ -397,10 +397,10 @@ namespace EditableOpAddIn
             g.RotateTransform(angle);
             g.TranslateTransform(-diagonal / 2, -diagonal / 2);
 
-            int xOffset = diagonal / 2 - bmp.Height / 2;
-            int yOffset = diagonal / 2 - bmp.Width / 2;
+            int yOffset = diagonal / 2 - bmp.Height / 2;
+            int xOffset = diagonal / 2 - bmp.Width / 2;
 
-            g.DrawImage(bmp, new Point(yOffset, xOffset));
+            g.DrawImage(bmp, new Point(xOffset, yOffset));
             g.Dispose();
 
             return rotatedImage;
@@ -470,8 +470,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = 255 - pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
                         {
@@ -549,8 +549,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -621,8 +621,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -796,8 +796,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth < -MinDepth)
                         {
@@ -875,8 +875,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -947,8 +947,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -1255,8 +1255,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth < -MinDepth)
                         {
@@ -1291,8 +1291,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -1321,8 +1321,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -1448,8 +1448,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = drawX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = 255 - pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
                         {
@@ -1485,8 +1485,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -1515,8 +1515,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = drawX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -1648,8 +1648,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = 255 - pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
                     {
@@ -1788,8 +1788,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth < -MinDepth)
                     {
@@ -1924,8 +1924,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = squareX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth < -MinDepth)
                         {
@@ -1962,8 +1962,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -1991,8 +1991,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth < -MinDepth)
                             {
@@ -2122,8 +2122,8 @@ namespace EditableOpAddIn
                     {
                         double imageX = squareX * pixelsPerUnitX;
                         Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                        int rd = 255 - pix.R;
-                        zdepth = (-totaldepth / 255) * rd;
+                        int level = 255 - pix.R;
+                        zdepth = (-totaldepth / 255) * level;
                         // Check if zdepth falls below the set MinDepth
                         if (zdepth > -totaldepth + MinDepth)
                         {
@@ -2162,8 +2162,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -2194,8 +2194,8 @@ namespace EditableOpAddIn
                         {
                             double imageX = squareX * pixelsPerUnitX;
                             Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                            int rd = 255 - pix.R;
-                            zdepth = (-totaldepth / 255) * rd;
+                            int level = 255 - pix.R;
+                            zdepth = (-totaldepth / 255) * level;
                             // Check if zdepth falls below the set MinDepth
                             if (zdepth > -totaldepth + MinDepth)
                             {
@@ -2344,8 +2344,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = 255 - pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = 255 - pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth > -totaldepth + MinDepth)
                     {
@@ -2506,8 +2506,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawX * pixelsPerUnitX;
                     Color pix = rotatedImage.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth < -MinDepth)
                     {
@@ -2652,8 +2652,8 @@ namespace EditableOpAddIn
                 {
                     double imageX = drawBMPX * pixelsPerUnitX;
                     Color pix = image.GetPixel(Convert.ToInt32(imageX), Convert.ToInt32(imageY));
-                    int rd = pix.R;
-                    zdepth = (-totaldepth / 255) * rd;
+                    int level = pix.R;
+                    zdepth = (-totaldepth / 255) * level;
                     // Check if zdepth falls below the set MinDepth
                     if (zdepth < -MinDepth)
                     {
