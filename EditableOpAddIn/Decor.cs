@@ -622,7 +622,7 @@ namespace EditableOpAddIn
 
                             GeoBitmap = Geos.Item(i) as Path;
                             Bitmap bmpPath = Bitmap.FromHbitmap(new IntPtr(GeoBitmap.GetBitmap().HBITMAP));
-                            bmpPath = Programs.MakeGrayscale3(bmpPath);
+                            bmpPath = Programs.MakeGrayscale(bmpPath);
                             bmpPath = Programs.ChangeColorBrightness(bmpPath, brightness);
                             bmpPath = Programs.AdjustContrast(bmpPath, contrast);
                             ImageBmp = bmpPath;

@@ -60,7 +60,7 @@ namespace EditableOpAddIn
                 source = new Bitmap(Bmp, new Size(Math.Max(1, (int)(Bmp.Width * scale)), Math.Max(1, (int)(Bmp.Height * scale))));
             }//end if
 
-            Bitmap gray = Programs.MakeGrayscale3(source);
+            Bitmap gray = Programs.MakeGrayscale(source);
             Bitmap bright = Programs.ChangeColorBrightness(gray, brightValuesingle);
             Bitmap preview = Programs.AdjustContrast(bright, contrastValuesingle);
             if (source != Bmp)

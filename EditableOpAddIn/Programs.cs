@@ -1060,7 +1060,7 @@ namespace EditableOpAddIn
         }
 
         //image processing utilities
-        public static Bitmap MakeGrayscale3(Bitmap original)
+        public static Bitmap MakeGrayscale(Bitmap original)
         {
             //create a blank bitmap the same size as original
             Bitmap newBitmap = new Bitmap(original.Width, original.Height);
