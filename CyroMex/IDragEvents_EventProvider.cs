@@ -1,6 +1,6 @@
 /*
- * Connects .NET event handlers to the COM connection points of the host application's command-item
- * and drag event interfaces. Each event provider wraps an IConnectionPointContainer. On the first
+ * Connects .NET event handlers to the COM connection point of the host application's drag event
+ * interface, as ICommandItemEvents_EventProvider does for the command item's. Each event provider wraps an IConnectionPointContainer. On the first
  * subscription it finds the connection point and creates a list of sink helpers. Every added
  * handler gets its own sink helper and its own Advise cookie, and removing a handler unadvises
  * that cookie. When the last helper is removed, the connection point is released and the provider
