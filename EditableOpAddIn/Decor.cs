@@ -134,7 +134,7 @@ namespace EditableOpAddIn
                     {
                         System.Windows.Forms.MessageBox.Show(ex.ToString());
                     }//end catch
-                }//end if ((GeoBitmap =...
+                }//end if (PicturePath != null)
             }//end using DrawingDisposer
 
         }//end OnCommand()
@@ -182,7 +182,7 @@ namespace EditableOpAddIn
 
                         }//end using SfDisposer
                     }//end using SDDisposer
-                }//end using ToolDisposer
+                }//end using CurrToolDisposer
             }
             return retVal;
         }//end OnUpdate()
@@ -805,7 +805,7 @@ namespace EditableOpAddIn
                         SetFunctions(MD);
 
                     }//end using MDDisposer
-                }//end using ToolDisp
+                }//end using CurrToolDisposer
                 Drawing.ScreenUpdating = true;
                 Drawing.Refresh();
 
